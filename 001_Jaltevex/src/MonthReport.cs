@@ -1,0 +1,540 @@
+using System;
+using System.Drawing;
+
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+
+
+namespace Jaltevex {
+    /// <summary>
+    /// レポート
+    /// </summary>
+    public partial class MonthReport : ActiveReport {
+        /// <summary>
+        /// The upper bound of the clearing loop in MonthReport_ReportStart. For every i from 1 to
+        /// this value, the Detail section must hold five Labels named lblFieldA, lblFieldB, lblHgb,
+        /// lblVoi and lblWid with i as a two-digit suffix. That makes 60 × 5 = 300 labels. Raising
+        /// the value without adding the matching controls makes the loop fail on the first missing
+        /// name.
+        /// </summary>
+        private const int MaxRecords = 60;
+        /// <summary>
+        /// These are designer-made fields. The clearing loop does not use the fields. It looks the
+        /// row labels up by name through Sections["Detail"].Controls, so renaming a label, even
+        /// while keeping its field, breaks that lookup.
+        /// </summary>
+        private DataDynamics.ActiveReports.PageHeader PageHeader;
+        private DataDynamics.ActiveReports.Detail Detail;
+        private DataDynamics.ActiveReports.PageFooter PageFooter;
+        private DataDynamics.ActiveReports.Label lblName;
+        private DataDynamics.ActiveReports.Label lblYMDRange;
+        private DataDynamics.ActiveReports.Label label1;
+        private DataDynamics.ActiveReports.Label label2;
+        /// <summary>
+        /// Row 20 is declared apart from rows 1 to 19. Declaration order has no effect on the name
+        /// lookup, which only needs the name and the Label type to match.
+        /// </summary>
+        private DataDynamics.ActiveReports.Label lblFieldA20;
+        private DataDynamics.ActiveReports.Label lblFieldB20;
+        private DataDynamics.ActiveReports.Label lblHgb20;
+        private DataDynamics.ActiveReports.Label lblVoi20;
+        private DataDynamics.ActiveReports.Label lblWid20;
+        private DataDynamics.ActiveReports.Line line1;
+        private DataDynamics.ActiveReports.Line line2;
+        private DataDynamics.ActiveReports.Line line3;
+        private DataDynamics.ActiveReports.Line line4;
+        private DataDynamics.ActiveReports.Line line5;
+        private DataDynamics.ActiveReports.Line line6;
+        private DataDynamics.ActiveReports.Line line7;
+        private DataDynamics.ActiveReports.Line line8;
+        private DataDynamics.ActiveReports.Label label120;
+        private DataDynamics.ActiveReports.Label lblWid01;
+        private DataDynamics.ActiveReports.Label lblWid02;
+        private DataDynamics.ActiveReports.Label lblWid03;
+        private DataDynamics.ActiveReports.Label lblWid04;
+        private DataDynamics.ActiveReports.Label lblWid05;
+        private DataDynamics.ActiveReports.Label lblWid06;
+        private DataDynamics.ActiveReports.Label lblWid07;
+        private DataDynamics.ActiveReports.Label lblWid08;
+        private DataDynamics.ActiveReports.Label lblWid09;
+        private DataDynamics.ActiveReports.Label lblWid10;
+        private DataDynamics.ActiveReports.Label lblWid11;
+        private DataDynamics.ActiveReports.Label lblWid12;
+        private DataDynamics.ActiveReports.Label lblWid13;
+        private DataDynamics.ActiveReports.Label lblWid14;
+        private DataDynamics.ActiveReports.Label lblWid15;
+        private DataDynamics.ActiveReports.Label lblWid16;
+        private DataDynamics.ActiveReports.Label lblWid17;
+        private DataDynamics.ActiveReports.Label lblWid18;
+        private DataDynamics.ActiveReports.Label lblWid19;
+        private DataDynamics.ActiveReports.Label label100;
+        private DataDynamics.ActiveReports.Label lblVoi01;
+        private DataDynamics.ActiveReports.Label lblVoi02;
+        private DataDynamics.ActiveReports.Label lblVoi03;
+        private DataDynamics.ActiveReports.Label lblVoi04;
+        private DataDynamics.ActiveReports.Label lblVoi05;
+        private DataDynamics.ActiveReports.Label lblVoi06;
+        private DataDynamics.ActiveReports.Label lblVoi07;
+        private DataDynamics.ActiveReports.Label lblVoi08;
+        private DataDynamics.ActiveReports.Label lblVoi09;
+        private DataDynamics.ActiveReports.Label lblVoi10;
+        private DataDynamics.ActiveReports.Label lblVoi11;
+        private DataDynamics.ActiveReports.Label lblVoi12;
+        private DataDynamics.ActiveReports.Label lblVoi13;
+        private DataDynamics.ActiveReports.Label lblVoi14;
+        private DataDynamics.ActiveReports.Label lblVoi15;
+        private DataDynamics.ActiveReports.Label lblVoi16;
+        private DataDynamics.ActiveReports.Label lblVoi17;
+        private DataDynamics.ActiveReports.Label lblVoi18;
+        private DataDynamics.ActiveReports.Label lblVoi19;
+        private DataDynamics.ActiveReports.Label label80;
+        private DataDynamics.ActiveReports.Label lblHgb01;
+        private DataDynamics.ActiveReports.Label lblHgb02;
+        private DataDynamics.ActiveReports.Label lblHgb03;
+        private DataDynamics.ActiveReports.Label lblHgb04;
+        private DataDynamics.ActiveReports.Label lblHgb05;
+        private DataDynamics.ActiveReports.Label lblHgb06;
+        private DataDynamics.ActiveReports.Label lblHgb07;
+        private DataDynamics.ActiveReports.Label lblHgb08;
+        private DataDynamics.ActiveReports.Label lblHgb09;
+        private DataDynamics.ActiveReports.Label lblHgb10;
+        private DataDynamics.ActiveReports.Label lblHgb11;
+        private DataDynamics.ActiveReports.Label lblHgb12;
+        private DataDynamics.ActiveReports.Label lblHgb13;
+        private DataDynamics.ActiveReports.Label lblHgb14;
+        private DataDynamics.ActiveReports.Label lblHgb15;
+        private DataDynamics.ActiveReports.Label lblHgb16;
+        private DataDynamics.ActiveReports.Label lblHgb17;
+        private DataDynamics.ActiveReports.Label lblHgb18;
+        private DataDynamics.ActiveReports.Label lblHgb19;
+        private DataDynamics.ActiveReports.Label label60;
+        private DataDynamics.ActiveReports.Label lblFieldB01;
+        private DataDynamics.ActiveReports.Label lblFieldB04;
+        private DataDynamics.ActiveReports.Label lblFieldB03;
+        private DataDynamics.ActiveReports.Label lblFieldB02;
+        private DataDynamics.ActiveReports.Label lblFieldB05;
+        private DataDynamics.ActiveReports.Label lblFieldB06;
+        private DataDynamics.ActiveReports.Label lblFieldB09;
+        private DataDynamics.ActiveReports.Label lblFieldB08;
+        private DataDynamics.ActiveReports.Label lblFieldB07;
+        private DataDynamics.ActiveReports.Label lblFieldB10;
+        private DataDynamics.ActiveReports.Label lblFieldB11;
+        private DataDynamics.ActiveReports.Label lblFieldB12;
+        private DataDynamics.ActiveReports.Label lblFieldB13;
+        private DataDynamics.ActiveReports.Label lblFieldB14;
+        private DataDynamics.ActiveReports.Label lblFieldB15;
+        private DataDynamics.ActiveReports.Label lblFieldB16;
+        private DataDynamics.ActiveReports.Label lblFieldB17;
+        private DataDynamics.ActiveReports.Label lblFieldB18;
+        private DataDynamics.ActiveReports.Label lblFieldB19;
+        private DataDynamics.ActiveReports.Label label40;
+        /// <summary>
+        /// The suffix is two digits with a leading zero, as the format {i:00} produces: i = 1 gives
+        /// "01" and i = 60 gives "60". A label named lblFieldA1 would not be found.
+        /// </summary>
+        private DataDynamics.ActiveReports.Label lblFieldA01;
+        private DataDynamics.ActiveReports.Label lblFieldA02;
+        private DataDynamics.ActiveReports.Label lblFieldA03;
+        private DataDynamics.ActiveReports.Label lblFieldA04;
+        private DataDynamics.ActiveReports.Label lblFieldA05;
+        private DataDynamics.ActiveReports.Label lblFieldA06;
+        private DataDynamics.ActiveReports.Label lblFieldA07;
+        private DataDynamics.ActiveReports.Label lblFieldA08;
+        private DataDynamics.ActiveReports.Label lblFieldA09;
+        private DataDynamics.ActiveReports.Label lblFieldA10;
+        private DataDynamics.ActiveReports.Label lblFieldA11;
+        private DataDynamics.ActiveReports.Label lblFieldA12;
+        private DataDynamics.ActiveReports.Label lblFieldA13;
+        private DataDynamics.ActiveReports.Label lblFieldA14;
+        private DataDynamics.ActiveReports.Label lblFieldA15;
+        private DataDynamics.ActiveReports.Label lblFieldA16;
+        private DataDynamics.ActiveReports.Label lblFieldA17;
+        private DataDynamics.ActiveReports.Label lblFieldA18;
+        private DataDynamics.ActiveReports.Label lblFieldA19;
+        private DataDynamics.ActiveReports.Line line25;
+        private DataDynamics.ActiveReports.Line line26;
+        private DataDynamics.ActiveReports.Line line27;
+        private DataDynamics.ActiveReports.Line line28;
+        private DataDynamics.ActiveReports.Line line29;
+        private DataDynamics.ActiveReports.Line line30;
+        private DataDynamics.ActiveReports.Line line31;
+        private DataDynamics.ActiveReports.Line line32;
+        private DataDynamics.ActiveReports.Line line33;
+        private DataDynamics.ActiveReports.Line line34;
+        private DataDynamics.ActiveReports.Line line35;
+        private DataDynamics.ActiveReports.Line line36;
+        private DataDynamics.ActiveReports.Line line37;
+        private DataDynamics.ActiveReports.Line line38;
+        private DataDynamics.ActiveReports.Line line39;
+        private DataDynamics.ActiveReports.Line line40;
+        private DataDynamics.ActiveReports.Line line41;
+        private DataDynamics.ActiveReports.Line line42;
+        private DataDynamics.ActiveReports.Line line43;
+        private DataDynamics.ActiveReports.Line line44;
+        private DataDynamics.ActiveReports.Label label10;
+        private DataDynamics.ActiveReports.Label lblWid21;
+        private DataDynamics.ActiveReports.Label lblWid22;
+        private DataDynamics.ActiveReports.Label lblWid23;
+        private DataDynamics.ActiveReports.Label lblWid24;
+        private DataDynamics.ActiveReports.Label lblWid25;
+        private DataDynamics.ActiveReports.Label lblWid26;
+        private DataDynamics.ActiveReports.Label lblWid27;
+        private DataDynamics.ActiveReports.Label lblWid28;
+        private DataDynamics.ActiveReports.Label lblWid29;
+        private DataDynamics.ActiveReports.Label lblWid30;
+        private DataDynamics.ActiveReports.Label lblWid31;
+        private DataDynamics.ActiveReports.Label lblWid32;
+        private DataDynamics.ActiveReports.Label lblWid33;
+        private DataDynamics.ActiveReports.Label lblWid34;
+        private DataDynamics.ActiveReports.Label lblWid35;
+        private DataDynamics.ActiveReports.Label lblWid36;
+        private DataDynamics.ActiveReports.Label lblWid37;
+        private DataDynamics.ActiveReports.Label lblWid38;
+        private DataDynamics.ActiveReports.Label lblWid39;
+        private DataDynamics.ActiveReports.Label label136;
+        private DataDynamics.ActiveReports.Label lblVoi21;
+        private DataDynamics.ActiveReports.Label lblVoi22;
+        private DataDynamics.ActiveReports.Label lblVoi23;
+        private DataDynamics.ActiveReports.Label lblVoi24;
+        private DataDynamics.ActiveReports.Label lblVoi25;
+        private DataDynamics.ActiveReports.Label lblVoi26;
+        private DataDynamics.ActiveReports.Label lblVoi27;
+        private DataDynamics.ActiveReports.Label lblVoi28;
+        private DataDynamics.ActiveReports.Label lblVoi29;
+        private DataDynamics.ActiveReports.Label lblVoi30;
+        private DataDynamics.ActiveReports.Label lblVoi31;
+        private DataDynamics.ActiveReports.Label lblVoi32;
+        private DataDynamics.ActiveReports.Label lblVoi33;
+        private DataDynamics.ActiveReports.Label lblVoi34;
+        private DataDynamics.ActiveReports.Label lblVoi35;
+        private DataDynamics.ActiveReports.Label lblVoi36;
+        private DataDynamics.ActiveReports.Label lblVoi37;
+        private DataDynamics.ActiveReports.Label lblVoi38;
+        private DataDynamics.ActiveReports.Label lblVoi39;
+        private DataDynamics.ActiveReports.Label label156;
+        private DataDynamics.ActiveReports.Label lblHgb21;
+        private DataDynamics.ActiveReports.Label lblHgb22;
+        private DataDynamics.ActiveReports.Label lblHgb23;
+        private DataDynamics.ActiveReports.Label lblHgb24;
+        private DataDynamics.ActiveReports.Label lblHgb25;
+        private DataDynamics.ActiveReports.Label lblHgb26;
+        private DataDynamics.ActiveReports.Label lblHgb27;
+        private DataDynamics.ActiveReports.Label lblHgb28;
+        private DataDynamics.ActiveReports.Label lblHgb29;
+        private DataDynamics.ActiveReports.Label lblHgb30;
+        private DataDynamics.ActiveReports.Label lblHgb31;
+        private DataDynamics.ActiveReports.Label lblHgb32;
+        private DataDynamics.ActiveReports.Label lblHgb33;
+        private DataDynamics.ActiveReports.Label lblHgb34;
+        private DataDynamics.ActiveReports.Label lblHgb35;
+        private DataDynamics.ActiveReports.Label lblHgb36;
+        private DataDynamics.ActiveReports.Label lblHgb37;
+        private DataDynamics.ActiveReports.Label lblHgb38;
+        private DataDynamics.ActiveReports.Label lblHgb39;
+        private DataDynamics.ActiveReports.Label label176;
+        private DataDynamics.ActiveReports.Label lblFieldB21;
+        private DataDynamics.ActiveReports.Label lblFieldB24;
+        private DataDynamics.ActiveReports.Label lblFieldB23;
+        private DataDynamics.ActiveReports.Label lblFieldB22;
+        private DataDynamics.ActiveReports.Label lblFieldB25;
+        private DataDynamics.ActiveReports.Label lblFieldB26;
+        private DataDynamics.ActiveReports.Label lblFieldB29;
+        private DataDynamics.ActiveReports.Label lblFieldB28;
+        private DataDynamics.ActiveReports.Label lblFieldB27;
+        private DataDynamics.ActiveReports.Label lblFieldB30;
+        private DataDynamics.ActiveReports.Label lblFieldB31;
+        private DataDynamics.ActiveReports.Label lblFieldB32;
+        private DataDynamics.ActiveReports.Label lblFieldB33;
+        private DataDynamics.ActiveReports.Label lblFieldB34;
+        private DataDynamics.ActiveReports.Label lblFieldB35;
+        private DataDynamics.ActiveReports.Label lblFieldB36;
+        private DataDynamics.ActiveReports.Label lblFieldB37;
+        private DataDynamics.ActiveReports.Label lblFieldB38;
+        private DataDynamics.ActiveReports.Label lblFieldB39;
+        private DataDynamics.ActiveReports.Label label196;
+        private DataDynamics.ActiveReports.Label lblFieldA21;
+        private DataDynamics.ActiveReports.Label lblFieldA22;
+        private DataDynamics.ActiveReports.Label lblFieldA23;
+        private DataDynamics.ActiveReports.Label lblFieldA24;
+        private DataDynamics.ActiveReports.Label lblFieldA25;
+        private DataDynamics.ActiveReports.Label lblFieldA26;
+        private DataDynamics.ActiveReports.Label lblFieldA27;
+        private DataDynamics.ActiveReports.Label lblFieldA28;
+        private DataDynamics.ActiveReports.Label lblFieldA29;
+        private DataDynamics.ActiveReports.Label lblFieldA30;
+        private DataDynamics.ActiveReports.Label lblFieldA31;
+        private DataDynamics.ActiveReports.Label lblFieldA32;
+        private DataDynamics.ActiveReports.Label lblFieldA33;
+        private DataDynamics.ActiveReports.Label lblFieldA34;
+        private DataDynamics.ActiveReports.Label lblFieldA35;
+        private DataDynamics.ActiveReports.Label lblFieldA36;
+        private DataDynamics.ActiveReports.Label lblFieldA37;
+        private DataDynamics.ActiveReports.Label lblFieldA38;
+        private DataDynamics.ActiveReports.Label lblFieldA39;
+        private DataDynamics.ActiveReports.Label lblFieldA40;
+        private DataDynamics.ActiveReports.Label lblFieldB40;
+        private DataDynamics.ActiveReports.Label lblHgb40;
+        private DataDynamics.ActiveReports.Label lblVoi40;
+        private DataDynamics.ActiveReports.Label lblWid40;
+        private DataDynamics.ActiveReports.Line line9;
+        private DataDynamics.ActiveReports.Line line10;
+        private DataDynamics.ActiveReports.Line line11;
+        private DataDynamics.ActiveReports.Line line12;
+        private DataDynamics.ActiveReports.Line line13;
+        private DataDynamics.ActiveReports.Line line14;
+        private DataDynamics.ActiveReports.Line line15;
+        private DataDynamics.ActiveReports.Line line16;
+        private DataDynamics.ActiveReports.Line line45;
+        private DataDynamics.ActiveReports.Line line46;
+        private DataDynamics.ActiveReports.Line line47;
+        private DataDynamics.ActiveReports.Line line48;
+        private DataDynamics.ActiveReports.Line line49;
+        private DataDynamics.ActiveReports.Line line50;
+        private DataDynamics.ActiveReports.Line line51;
+        private DataDynamics.ActiveReports.Line line52;
+        private DataDynamics.ActiveReports.Line line53;
+        private DataDynamics.ActiveReports.Line line54;
+        private DataDynamics.ActiveReports.Line line55;
+        private DataDynamics.ActiveReports.Line line56;
+        private DataDynamics.ActiveReports.Line line57;
+        private DataDynamics.ActiveReports.Line line58;
+        private DataDynamics.ActiveReports.Line line59;
+        private DataDynamics.ActiveReports.Line line60;
+        private DataDynamics.ActiveReports.Line line61;
+        private DataDynamics.ActiveReports.Line line62;
+        private DataDynamics.ActiveReports.Line line63;
+        private DataDynamics.ActiveReports.Line line64;
+        private DataDynamics.ActiveReports.Label label18;
+        /// <summary>
+        /// Rows 41 to 59 form the third block of the table. Rows 40 and 60 are declared separately,
+        /// but they still follow the same naming rule.
+        /// </summary>
+        private DataDynamics.ActiveReports.Label lblWid41;
+        private DataDynamics.ActiveReports.Label lblWid42;
+        private DataDynamics.ActiveReports.Label lblWid43;
+        private DataDynamics.ActiveReports.Label lblWid44;
+        private DataDynamics.ActiveReports.Label lblWid45;
+        private DataDynamics.ActiveReports.Label lblWid46;
+        private DataDynamics.ActiveReports.Label lblWid47;
+        private DataDynamics.ActiveReports.Label lblWid48;
+        private DataDynamics.ActiveReports.Label lblWid49;
+        private DataDynamics.ActiveReports.Label lblWid50;
+        private DataDynamics.ActiveReports.Label lblWid51;
+        private DataDynamics.ActiveReports.Label lblWid52;
+        private DataDynamics.ActiveReports.Label lblWid53;
+        private DataDynamics.ActiveReports.Label lblWid54;
+        private DataDynamics.ActiveReports.Label lblWid55;
+        private DataDynamics.ActiveReports.Label lblWid56;
+        private DataDynamics.ActiveReports.Label lblWid57;
+        private DataDynamics.ActiveReports.Label lblWid58;
+        private DataDynamics.ActiveReports.Label lblWid59;
+        private DataDynamics.ActiveReports.Label label238;
+        private DataDynamics.ActiveReports.Label lblVoi41;
+        private DataDynamics.ActiveReports.Label lblVoi43;
+        private DataDynamics.ActiveReports.Label lblVoi44;
+        private DataDynamics.ActiveReports.Label lblVoi45;
+        private DataDynamics.ActiveReports.Label lblVoi46;
+        private DataDynamics.ActiveReports.Label lblVoi47;
+        private DataDynamics.ActiveReports.Label lblVoi48;
+        private DataDynamics.ActiveReports.Label lblVoi49;
+        private DataDynamics.ActiveReports.Label lblVoi50;
+        private DataDynamics.ActiveReports.Label lblVoi51;
+        private DataDynamics.ActiveReports.Label lblVoi52;
+        private DataDynamics.ActiveReports.Label lblVoi53;
+        private DataDynamics.ActiveReports.Label lblVoi54;
+        private DataDynamics.ActiveReports.Label lblVoi55;
+        private DataDynamics.ActiveReports.Label lblVoi56;
+        private DataDynamics.ActiveReports.Label lblVoi57;
+        private DataDynamics.ActiveReports.Label lblVoi58;
+        private DataDynamics.ActiveReports.Label lblVoi59;
+        private DataDynamics.ActiveReports.Label label258;
+        private DataDynamics.ActiveReports.Label lblHgb41;
+        private DataDynamics.ActiveReports.Label lblHgb42;
+        private DataDynamics.ActiveReports.Label lblHgb43;
+        private DataDynamics.ActiveReports.Label lblHgb44;
+        private DataDynamics.ActiveReports.Label lblHgb45;
+        private DataDynamics.ActiveReports.Label lblHgb46;
+        private DataDynamics.ActiveReports.Label lblHgb47;
+        private DataDynamics.ActiveReports.Label lblHgb48;
+        private DataDynamics.ActiveReports.Label lblHgb49;
+        private DataDynamics.ActiveReports.Label lblHgb50;
+        private DataDynamics.ActiveReports.Label lblHgb51;
+        private DataDynamics.ActiveReports.Label lblHgb52;
+        private DataDynamics.ActiveReports.Label lblHgb53;
+        private DataDynamics.ActiveReports.Label lblHgb54;
+        private DataDynamics.ActiveReports.Label lblHgb55;
+        private DataDynamics.ActiveReports.Label lblHgb56;
+        private DataDynamics.ActiveReports.Label lblHgb57;
+        private DataDynamics.ActiveReports.Label lblHgb58;
+        private DataDynamics.ActiveReports.Label lblHgb59;
+        private DataDynamics.ActiveReports.Label label278;
+        private DataDynamics.ActiveReports.Label lblFieldB41;
+        private DataDynamics.ActiveReports.Label lblFieldB44;
+        private DataDynamics.ActiveReports.Label lblFieldB43;
+        private DataDynamics.ActiveReports.Label lblFieldB42;
+        private DataDynamics.ActiveReports.Label lblFieldB45;
+        private DataDynamics.ActiveReports.Label lblFieldB46;
+        private DataDynamics.ActiveReports.Label lblFieldB49;
+        private DataDynamics.ActiveReports.Label lblFieldB48;
+        private DataDynamics.ActiveReports.Label lblFieldB47;
+        private DataDynamics.ActiveReports.Label lblFieldB50;
+        private DataDynamics.ActiveReports.Label lblFieldB51;
+        private DataDynamics.ActiveReports.Label lblFieldB52;
+        private DataDynamics.ActiveReports.Label lblFieldB53;
+        private DataDynamics.ActiveReports.Label lblFieldB54;
+        private DataDynamics.ActiveReports.Label lblFieldB55;
+        private DataDynamics.ActiveReports.Label lblFieldB56;
+        private DataDynamics.ActiveReports.Label lblFieldB57;
+        private DataDynamics.ActiveReports.Label lblFieldB58;
+        private DataDynamics.ActiveReports.Label lblFieldB59;
+        private DataDynamics.ActiveReports.Label label298;
+        private DataDynamics.ActiveReports.Label lblFieldA41;
+        private DataDynamics.ActiveReports.Label lblFieldA42;
+        private DataDynamics.ActiveReports.Label lblFieldA43;
+        private DataDynamics.ActiveReports.Label lblFieldA44;
+        private DataDynamics.ActiveReports.Label lblFieldA45;
+        private DataDynamics.ActiveReports.Label lblFieldA46;
+        private DataDynamics.ActiveReports.Label lblFieldA47;
+        private DataDynamics.ActiveReports.Label lblFieldA48;
+        private DataDynamics.ActiveReports.Label lblFieldA49;
+        private DataDynamics.ActiveReports.Label lblFieldA50;
+        private DataDynamics.ActiveReports.Label lblFieldA51;
+        private DataDynamics.ActiveReports.Label lblFieldA52;
+        private DataDynamics.ActiveReports.Label lblFieldA53;
+        private DataDynamics.ActiveReports.Label lblFieldA54;
+        private DataDynamics.ActiveReports.Label lblFieldA55;
+        private DataDynamics.ActiveReports.Label lblFieldA56;
+        private DataDynamics.ActiveReports.Label lblFieldA57;
+        private DataDynamics.ActiveReports.Label lblFieldA58;
+        private DataDynamics.ActiveReports.Label lblFieldA59;
+        private DataDynamics.ActiveReports.Label lblFieldA60;
+        private DataDynamics.ActiveReports.Label lblFieldB60;
+        private DataDynamics.ActiveReports.Label lblHgb60;
+        private DataDynamics.ActiveReports.Label lblVoi60;
+        private DataDynamics.ActiveReports.Label lblWid60;
+        private DataDynamics.ActiveReports.Line line17;
+        private DataDynamics.ActiveReports.Line line18;
+        private DataDynamics.ActiveReports.Line line19;
+        private DataDynamics.ActiveReports.Line line20;
+        private DataDynamics.ActiveReports.Line line21;
+        private DataDynamics.ActiveReports.Line line22;
+        private DataDynamics.ActiveReports.Line line23;
+        private DataDynamics.ActiveReports.Line line24;
+        private DataDynamics.ActiveReports.Line line65;
+        private DataDynamics.ActiveReports.Line line66;
+        private DataDynamics.ActiveReports.Line line67;
+        private DataDynamics.ActiveReports.Line line68;
+        private DataDynamics.ActiveReports.Line line69;
+        private DataDynamics.ActiveReports.Line line70;
+        private DataDynamics.ActiveReports.Line line71;
+        private DataDynamics.ActiveReports.Line line72;
+        private DataDynamics.ActiveReports.Line line73;
+        private DataDynamics.ActiveReports.Line line74;
+        private DataDynamics.ActiveReports.Line line75;
+        private DataDynamics.ActiveReports.Line line76;
+        private DataDynamics.ActiveReports.Line line77;
+        private DataDynamics.ActiveReports.Line line78;
+        private DataDynamics.ActiveReports.Line line79;
+        private DataDynamics.ActiveReports.Line line80;
+        private DataDynamics.ActiveReports.Line line81;
+        private DataDynamics.ActiveReports.Line line82;
+        private DataDynamics.ActiveReports.Line line83;
+        private DataDynamics.ActiveReports.Line line84;
+        /// <summary>
+        /// lblVoi42 is declared out of sequence. This does not matter, because the loop finds it by
+        /// name, not by field position.
+        /// </summary>
+        private DataDynamics.ActiveReports.Label lblVoi42;
+        /// <summary>
+        /// The two chart areas are framed in MonthReport_ReportStart, not here. Any border change
+        /// has to be made there, or it will be overwritten when the report starts.
+        /// </summary>
+        private DataDynamics.ActiveReports.ChartControl chtVoi;
+        private DataDynamics.ActiveReports.ChartControl chtHgb;
+        private DataDynamics.ActiveReports.Label label4;
+        private DataDynamics.ActiveReports.Label label5;
+        private DataDynamics.ActiveReports.TextBox txtUserId;
+        private DataDynamics.ActiveReports.Label lblTitle;
+        private DataDynamics.ActiveReports.Label label3;
+        private DataDynamics.ActiveReports.Label lblPrintYMD;
+        private DataDynamics.ActiveReports.Picture picture;
+
+        /// <summary>
+        /// Backing fields for PrintFr and PrintTo. Unless a caller sets them, they hold
+        /// default(DateTime). Nothing here checks that the start is not later than the end.
+        /// </summary>
+        private DateTime printFrom;
+        /// <summary>
+        /// Set together with printFrom. The two values are stored independently, and no ordering
+        /// between them is enforced.
+        /// </summary>
+        private DateTime printTo;
+
+        /// <summary>
+        /// 印刷期間From。
+        /// </summary>
+        public DateTime PrintFr { get => this.printFrom; set => this.printFrom = value; }
+
+        /// <summary>
+        /// 印刷期間To。
+        /// </summary>
+        public DateTime PrintTo { get => this.printTo; set => this.printTo = value; }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public MonthReport() {
+            // This creates the sections and controls that the start handler reads by name. Any
+            // code that touches this.Sections or a label field before this call would find nothing
+            // to work on.
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// レポート開始イベント
+        /// </summary>
+        /// <param name="sender">イベント発生元</param>
+        /// <param name="e">イベントパラメータ</param>
+        private void MonthReport_ReportStart(object sender, EventArgs e) {
+
+            // 印刷日
+            this.lblPrintYMD.Text = DateTime.Now.ToString("yyyy年MM月dd日");
+
+            // データ埋め込みは、別クラスにて、イベント登録される
+            var detail = this.Sections["Detail"];
+            // This runs at report start, before the other class fills the rows through its
+            // registered events. Without it, text the designer left in the labels would print in
+            // every row that receives no data. With it, a person with fewer than sixty
+            // measurements gets blank trailing rows, and a person with none gets an empty table.
+            // The as-cast yields null when a control of that name is not a Label, and the Text
+            // assignment then throws. All five columns must exist for every row.
+            for(var i = 1; i <= MaxRecords; i++) {
+                (detail.Controls[$"lblFieldA{i:00}"] as DataDynamics.ActiveReports.Label).Text = string.Empty;
+                (detail.Controls[$"lblFieldB{i:00}"] as DataDynamics.ActiveReports.Label).Text = string.Empty;
+                (detail.Controls[$"lblHgb{i:00}"] as DataDynamics.ActiveReports.Label).Text = string.Empty;
+                (detail.Controls[$"lblVoi{i:00}"] as DataDynamics.ActiveReports.Label).Text = string.Empty;
+                (detail.Controls[$"lblWid{i:00}"] as DataDynamics.ActiveReports.Label).Text = string.Empty;
+            }
+
+
+            // チャート描画領域は確保されるが、枠が表示されないので、ここで描画する。
+            this.chtHgb.ChartBorder.Line.Color = Color.Black;
+            // The line style is set explicitly next to the color and weight. The frame is drawn
+            // only because of these assignments here, so all three properties belong together.
+            this.chtHgb.ChartBorder.Line.Style = DataDynamics.ActiveReports.Chart.Graphics.LineStyle.Solid;
+            // The weight is in the chart library's own line units. Both charts use 1 so their
+            // frames match.
+            this.chtHgb.ChartBorder.Line.Weight = 1;
+
+            // This repeats the chtHgb settings exactly. If one frame changes, the other should
+            // change with it, so the two charts keep matching frames.
+            this.chtVoi.ChartBorder.Line.Color = Color.Black;
+            // The same solid style as chtHgb. The frame comes only from these assignments, not
+            // from the designer settings.
+            this.chtVoi.ChartBorder.Line.Style = DataDynamics.ActiveReports.Chart.Graphics.LineStyle.Solid;
+            // The same weight as chtHgb, which keeps both framed charts drawn alike on the printed
+            // page.
+            this.chtVoi.ChartBorder.Line.Weight = 1;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Jalsara.Infrastructure.UI
+{
+    /// <summary>
+    /// Controls that carry spell-check settings.
+    /// </summary>
+    public interface ISpellCheckControlable
+    {
+        SpellCheckProperty SpellCheckProperty { get; set; }
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+
+
+
+
+
+
+using System.Windows.Controls;
+
+using System.Windows;
+
+namespace Jalsara.Infrastructure.UI
+{
+    public class JalsaraGrid : Grid, IControls
+    {
+
+        public JalsaraGrid()
+
+        {
+
+
+
+        }
+
+
+
+        /// <summary>
+
+        /// 初期化時の処理を実装する。
+
+        /// </summary>
+
+        /// <param name="e"></param>
+
+        protected override void OnInitialized(EventArgs e)
+
+        {
+
+
+
+            base.OnInitialized(e);
+
+
+
+            // XAML定義の読込
+
+            this.ApplyXamlStyleSheet();
+
+
+
+        }
+
+
+
+        /// <summary>
+
+        /// Jalsara.Infrastructure.UI内にある.xaml定義を適用する。
+
+        /// </summary>
+
+        public void ApplyXamlStyleSheet()
+        {
+
+            // The grid's own resource dictionary is replaced by the shared XAML in the UI assembly
+            // at initialization.
+            Uri uri = new Uri("/Jalsara.Infrastructure.UI;component/JalsaraGrid/JalsaraGrid.xaml", UriKind.Relative);
+
+            this.Resources.Source = uri;
+
+
+
+        }
+
+
+
+    }
+
+}
