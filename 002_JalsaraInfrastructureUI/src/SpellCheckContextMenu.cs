@@ -9,7 +9,7 @@ namespace Jalsara.Infrastructure.UI
     /// <summary>
     /// スペルチェック用のコンテキストメニュー
     /// </summary>
-    public class SpellCheckContextMenu<T> : ContextMenu
+    public class SpellCheckContextMenu<T> : System.Windows.Controls.ContextMenu
     {
         /// <summary>
         /// デフォルトのメニューリスト（切り取り、貼り付け等）
