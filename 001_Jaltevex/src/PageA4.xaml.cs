@@ -73,15 +73,17 @@ namespace Jaltevex
                 // Switching mode resets the range to end today. Month mode then starts one day
                 // after the same day last month, and year mode one day after the same day last
                 // year. This differs from ToDateCalc, which works forward from the start date.
-                this.dtpRangeTo.SelectedDate = DateTime.Now;
-                this.lblRangeTo.Content = DateTime.Now.ToString("yyyy/MM/dd");
+                // Read once, as a date: the reports' day loop must meet PrintTo.AddDays(1) exactly.
+                DateTime today = DateTime.Today;
+                this.dtpRangeTo.SelectedDate = today;
+                this.lblRangeTo.Content = today.ToString("yyyy/MM/dd");
                 if (this.rdoMonth.IsChecked.Value)
                 {
-                    this.dtpRangeFr.SelectedDate = DateTime.Now.AddMonths(-1).AddDays(+1);
+                    this.dtpRangeFr.SelectedDate = today.AddMonths(-1).AddDays(+1);
                 }
                 else if(this.rdoYear.IsChecked.Value)
                 {
-                    this.dtpRangeFr.SelectedDate = DateTime.Now.AddYears(-1).AddDays(+1);
+                    this.dtpRangeFr.SelectedDate = today.AddYears(-1).AddDays(+1);
                 }
             }
             catch (Exception exp)

@@ -342,9 +342,9 @@ namespace Jaltevex
         /// </summary>
         private void ClearHyoLbl()
         {
-            // Clears slots 01 to 60 for Hgb, Voi and width, so values from a previous user do not
-            // remain.
-            for (int i = 1; i < 61; i++)
+            // Clears slots 01 to MaxRecords for Hgb, Voi and width, so values from a previous user
+            // do not remain.
+            for (int i = 1; i <= MaxRecords; i++)
             {
                 (Detail.Controls[string.Format("lblHgb{0:00}", i)] as Label).Text = "";
                 (Detail.Controls[string.Format("lblVoi{0:00}", i)] as Label).Text = "";
