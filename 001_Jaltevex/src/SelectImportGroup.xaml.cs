@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using Jaltevex.Property;
 using Jalsara.Infrastructure.UI;
 using System.Data;
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using Jaltevex.Property;
 using Jalsara.Infrastructure.UI;
 using System.Data;
 
