@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
-using JALSARA.Popup;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Npgsql;
