@@ -180,9 +180,7 @@ namespace Jaltevex
                     Messages.Warning("グループを選択して下さい。");
                     return;
                 }
-                // Uses the grid index as a table row index, which is correct only while the view
-                // shows rows in table order, without sorting or filtering.
-                DataRow delRow = TblGroupMst.Rows[grdGroupList.SelectedIndex];
+                DataRow delRow = ((DataRowView)grdGroupList.SelectedItem).Row;
 
                 // 利用者チェック
                 string gNo = delRow["group_no"].ToString();
@@ -193,7 +191,7 @@ namespace Jaltevex
                 }
 
                 // 管理グループ削除防止
-                string gType = TblGroupMst.Rows[grdGroupList.SelectedIndex]["group_type"].ToString();
+                string gType = delRow["group_type"].ToString();
                 if (gType.CompareTo("1") == 0)
                 {
                     Messages.Warning("管理グループは削除できません。");

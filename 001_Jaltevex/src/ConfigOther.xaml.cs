@@ -88,6 +88,7 @@ namespace Jaltevex
                 {
                     text = string.Empty;
                 }
+                textBox.Text = text;
             }
             catch (Exception ex)
             {
@@ -110,6 +111,7 @@ namespace Jaltevex
                 {
                     text = string.Empty;
                 }
+                textBox.Text = text;
             }
             catch (Exception ex)
             {

@@ -165,9 +165,7 @@ namespace Jaltevex
                     return;
                 }
 
-                // The selected grid index is used as the table row index, so this assumes the view
-                // is neither sorted nor filtered differently from the table.
-                var row = TblUserMst.Rows[this.grdUserList.SelectedIndex];
+                var row = ((DataRowView)this.grdUserList.SelectedItem).Row;
                 String user_type = row["user_type"].ToString();
                 // Rows with user_type "1" cannot be deleted.
                 if (user_type.CompareTo("1") == 0)

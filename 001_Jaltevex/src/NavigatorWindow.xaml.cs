@@ -282,9 +282,9 @@ namespace Jaltevex
                 // ここから↓
                 if ( this.IsAddition )
                 {
-                    // Next moves on only when isSave ends up true. F2 and F3 ignore the result of
-                    // UpdateDb and F5, F6, F9 and unlisted pages do nothing, so with IsAddition
-                    // set those pages leave isSave false and Next stays on the page.
+                    // Next moves on only when isSave ends up true. F5, F6, F9 and unlisted pages do
+                    // nothing, so with IsAddition set those pages leave isSave false and Next stays
+                    // on the page.
                     bool isSave = false;
                     switch ( this.ViewPage )
                     {
@@ -294,11 +294,11 @@ namespace Jaltevex
                             break;
                         case PageId.F2:
                             ConfigGroup configGroup = Navigator.Content as ConfigGroup;
-                            configGroup.UpdateDb( );
+                            isSave = configGroup.UpdateDb( );
                             break;
                         case PageId.F3:
                             ConfigUser configUser = Navigator.Content as ConfigUser;
-                            configUser.UpdateDb( );
+                            isSave = configUser.UpdateDb( );
                             break;
                         case PageId.F4:
                             ConfigOther configOther = Navigator.Content as ConfigOther;

@@ -1917,9 +1917,7 @@ namespace Jaltevex
         {
             try
             {
-                // The grid row index is used directly as the index into the source table, which
-                // holds only while the grid view is neither sorted nor filtered.
-                DataRow row = this.TblGridDataSource.Rows[this.grdList.SelectedIndex];
+                DataRow row = ((DataRowView)this.grdList.SelectedItem).Row;
                 string resultId = row["result_id"].ToString();
                 DataTable table = DBAccessor.GetResultImage(resultId);
 
