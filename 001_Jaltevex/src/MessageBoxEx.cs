@@ -15,7 +15,7 @@ namespace Exceptions
     /// </remarks>
     public class MessageBoxEx : Window
     {
-        private const string Title_ = "ASTRIMデータ管理";
+        private const string MessageTitle = "ASTRIMデータ管理";
 
         private readonly Image icon = new Image();
         private readonly StackPanel buttonPanel = new StackPanel();
@@ -87,7 +87,7 @@ namespace Exceptions
         /// </summary>
         public MessageBoxEx()
         {
-            this.Title = Title_;
+            this.Title = MessageTitle;
             this.SizeToContent = SizeToContent.WidthAndHeight;
             this.ResizeMode = ResizeMode.NoResize;
             this.WindowStartupLocation = WindowStartupLocation.CenterScreen;
