@@ -38,8 +38,23 @@ namespace Jaltevex
             // The colon prefix matches the ":name" placeholders written into the function-call
             // text, which is how each value is tied to its argument.
             NpgsqlParameter resultParam = new NpgsqlParameter(string.Format(":{0}", pName), pType);
-            resultParam.Value = pValue;
+            // A string under Decimal goes as a number, an empty one as NULL; a null value as NULL.
+            if (pType == DbType.Decimal && pValue is string)
+            {
+                pValue = "".Equals(pValue) ? DBNull.Value : (object)decimal.Parse((string)pValue);
+            }
+            resultParam.Value = pValue ?? DBNull.Value;
             return resultParam;
+        }
+
+        /// <summary>
+        /// ファンクション呼出しのテキストを SELECT 文として実行するように設定します.
+        /// </summary>
+        /// <param name="command">コマンド.</param>
+        private static void SetFunctionCall(NpgsqlCommand command)
+        {
+            command.CommandText = "SELECT * FROM " + command.CommandText;
+            command.CommandType = CommandType.Text;
         }
 
         /// <summary>
@@ -89,9 +104,9 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_get_m_group(:in_group_no)";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                // With CommandType.StoredProcedure the text is the function call with its named
-                // placeholders, and the arguments are matched by the names added below.
-                command.CommandType = CommandType.StoredProcedure;
+                // The text is the function call with its named placeholders, run as a SELECT, and
+                // the arguments are matched by the names added below.
+                SetFunctionCall(command);
 
                 // パラメータの生成
                 command.Parameters.Add(CreateParameter("in_group_no", DbType.String, groupNo));
@@ -139,7 +154,7 @@ namespace Jaltevex
 
                             // コマンドの生成
                             NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                            cmdSql.CommandType = CommandType.StoredProcedure;
+                            SetFunctionCall(cmdSql);
 
                             // パラメータのバインド
                             cmdSql.Parameters.Add(CreateParameter("in_group_no", DbType.AnsiString, drDel["group_no"]));
@@ -166,7 +181,7 @@ namespace Jaltevex
 
                             // コマンドの生成
                             NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                            cmdSql.CommandType = CommandType.StoredProcedure;
+                            SetFunctionCall(cmdSql);
 
                             // パラメータのバインド
                             cmdSql.Parameters.Add(CreateParameter("in_group_no", DbType.AnsiString, drUpd["group_no"]));
@@ -263,7 +278,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_get_m_user(:in_user_id, :in_group_no)";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // パラメータの生成
                 command.Parameters.Add(CreateParameter("in_user_id", DbType.String, ""));
@@ -297,7 +312,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_get_m_user(:in_user_id, :in_group_no)";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // パラメータの生成
                 command.Parameters.Add(CreateParameter("in_user_id", DbType.String, userId));
@@ -332,7 +347,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_get_m_user(:in_user_id, :in_group_no)";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // パラメータの生成
                 command.Parameters.Add(CreateParameter("in_user_id", DbType.String, userId));
@@ -380,7 +395,7 @@ namespace Jaltevex
 
                             // コマンドの生成
                             NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                            cmdSql.CommandType = CommandType.StoredProcedure;
+                            SetFunctionCall(cmdSql);
 
                             // パラメータのバインド
                             cmdSql.Parameters.Add(CreateParameter("in_user_id", DbType.AnsiString, drDel["user_id"]));
@@ -409,7 +424,7 @@ namespace Jaltevex
 
                             // コマンドの生成
                             NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                            cmdSql.CommandType = CommandType.StoredProcedure;
+                            SetFunctionCall(cmdSql);
 
                             // パラメータのバインド
                             cmdSql.Parameters.Add(CreateParameter("in_user_id", DbType.AnsiString, drUpd["user_id"]));
@@ -461,7 +476,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_get_m_sysinf(:in_key_no)";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // パラメータの生成
                 command.Parameters.Add(CreateParameter("in_key_no", DbType.String, keyNo.ToString()));
@@ -595,7 +610,7 @@ namespace Jaltevex
 
                         // コマンドの生成
                         NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                        cmdSql.CommandType = CommandType.StoredProcedure;
+                        SetFunctionCall(cmdSql);
 
                         // パラメータのバインド
                         cmdSql.Parameters.Add(CreateParameter("in_key_no", DbType.AnsiString, key));
@@ -689,7 +704,7 @@ namespace Jaltevex
                     // コマンドの生成
                     string sql = "fnc_get_m_sex(:in_sex_cd)";
                     NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                    command.CommandType = CommandType.StoredProcedure;
+                    SetFunctionCall(command);
 
                     // パラメータの生成
                     command.Parameters.Add(CreateParameter("in_sex_cd", DbType.String, ""));
@@ -728,7 +743,7 @@ namespace Jaltevex
                     // コマンドの生成
                     string sql = "fnc_get_m_sex(:in_sex_cd)";
                     NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                    command.CommandType = CommandType.StoredProcedure;
+                    SetFunctionCall(command);
 
                     // パラメータの生成
                     command.Parameters.Add(CreateParameter("in_sex_cd", DbType.String, sexCd));
@@ -769,7 +784,7 @@ namespace Jaltevex
                     // コマンドの生成
                     string sql = "fnc_get_m_sex(:in_sex_cd)";
                     NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                    command.CommandType = CommandType.StoredProcedure;
+                    SetFunctionCall(command);
 
                     // パラメータの生成
                     command.Parameters.Add(CreateParameter("in_sex_cd", DbType.String, sexCd));
@@ -824,7 +839,7 @@ namespace Jaltevex
 
                         // コマンドの生成
                         NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                        cmdSql.CommandType = CommandType.StoredProcedure;
+                        SetFunctionCall(cmdSql);
 
                         // パラメータのバインド
                         cmdSql.Parameters.Add(CreateParameter("in_sex_cd", DbType.AnsiString, sexCd));
@@ -886,7 +901,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_get_t_result(:in_user_id, :in_from_date, :in_to_date, :in_limit)";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = System.Data.CommandType.StoredProcedure;
+                SetFunctionCall(command);
                 
                 // パラメータの生成
                 command.Parameters.Add(new NpgsqlParameter("in_user_id", userIds));
@@ -949,7 +964,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_get_t_result_daily(:in_user_id, :in_from_date, :in_to_date, :in_limit)";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = System.Data.CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // パラメータの生成
                 command.Parameters.Add(new NpgsqlParameter("in_user_id", userIds));
@@ -1007,7 +1022,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_get_t_result_weekly(:in_user_id, :in_from_date, :in_to_date, :in_limit)";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = System.Data.CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // パラメータの生成
                 command.Parameters.Add(new NpgsqlParameter("in_user_id", userIds));
@@ -1080,7 +1095,7 @@ namespace Jaltevex
 
                             // コマンドの生成
                             NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                            cmdSql.CommandType = CommandType.StoredProcedure;
+                            SetFunctionCall(cmdSql);
 
                             // パラメータのバインド
                             cmdSql.Parameters.Add(CreateParameter("in_result_id", DbType.AnsiString, resultId));
@@ -1153,7 +1168,7 @@ namespace Jaltevex
 
                             // コマンドの生成
                             NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                            cmdSql.CommandType = CommandType.StoredProcedure;
+                            SetFunctionCall(cmdSql);
 
                             // パラメータのバインド
                             cmdSql.Parameters.Add(CreateParameter("in_result_id", DbType.AnsiString, drDel["result_id"]));
@@ -1187,7 +1202,7 @@ namespace Jaltevex
 
                             // コマンドの生成
                             NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                            cmdSql.CommandType = CommandType.StoredProcedure;
+                            SetFunctionCall(cmdSql);
 
                             // パラメータのバインド
                             cmdSql.Parameters.Add(CreateParameter("in_result_id", DbType.AnsiString, drUpd["result_id"]));
@@ -1251,7 +1266,7 @@ namespace Jaltevex
                 // when the outer using ends.
                 using (NpgsqlCommand command = new NpgsqlCommand(sql.ToString(), connection))
                 {
-                    command.CommandType = CommandType.StoredProcedure;
+                    SetFunctionCall(command);
 
                     // パラメータの生成
                     command.Parameters.Add(CreateParameter("in_result_id", DbType.AnsiString, resultId));
@@ -1447,7 +1462,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_backup_m_group()";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // ファンクションの実行
                 using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter())
@@ -1475,7 +1490,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_backup_m_sex()";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // ファンクションの実行
                 using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter())
@@ -1503,7 +1518,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_backup_m_sysinf()";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // ファンクションの実行
                 using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter())
@@ -1531,7 +1546,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_backup_m_user()";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // ファンクションの実行
                 using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter())
@@ -1559,7 +1574,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_backup_t_result()";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // ファンクションの実行
                 using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter())
@@ -1587,7 +1602,7 @@ namespace Jaltevex
                 // コマンドの生成
                 string sql = "fnc_backup_t_search_condition()";
                 NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-                command.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(command);
 
                 // ファンクションの実行
                 using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter())
@@ -1693,7 +1708,7 @@ namespace Jaltevex
 
                 // コマンドの生成
                 NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                cmdSql.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(cmdSql);
 
                 // パラメータのバインド
                 cmdSql.Parameters.Add(CreateParameter("in_group_no", DbType.AnsiString, groupNo));
@@ -1748,7 +1763,7 @@ namespace Jaltevex
 
                 // コマンドの生成
                 NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                cmdSql.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(cmdSql);
 
                 // パラメータのバインド
                 cmdSql.Parameters.Add(CreateParameter("in_sex_cd", DbType.AnsiString, sexCd));
@@ -1800,7 +1815,7 @@ namespace Jaltevex
 
                 // コマンドの生成
                 NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                cmdSql.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(cmdSql);
 
                 // パラメータのバインド
                 cmdSql.Parameters.Add(CreateParameter("in_key_no", DbType.AnsiString, keyNo));
@@ -1859,7 +1874,7 @@ namespace Jaltevex
 
                 // コマンドの生成
                 NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                cmdSql.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(cmdSql);
 
                 // パラメータのバインド
                 cmdSql.Parameters.Add(CreateParameter("in_user_id", DbType.AnsiString, userId));
@@ -1930,7 +1945,7 @@ namespace Jaltevex
 
                 // コマンドの生成
                 NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                cmdSql.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(cmdSql);
 
                 // パラメータのバインド
                 cmdSql.Parameters.Add(CreateParameter("in_result_id", DbType.AnsiString, resultId));
@@ -1960,7 +1975,7 @@ namespace Jaltevex
         public static void RestoreSearchConditionTable(NpgsqlConnection connection, DataTable table, string user)
         {
             // 必須カラムがなかったらNOP
-            if (!table.Columns.Contains("user_id") && !table.Columns.Contains("page_id"))
+            if (!table.Columns.Contains("user_id") || !table.Columns.Contains("page_id"))
                 return;
 
             // テーブルをTRUNCATE
@@ -1987,7 +2002,7 @@ namespace Jaltevex
 
                 // コマンドの生成
                 NpgsqlCommand cmdSql = new NpgsqlCommand(sbSql.ToString(), connection);
-                cmdSql.CommandType = CommandType.StoredProcedure;
+                SetFunctionCall(cmdSql);
 
                 // パラメータのバインド
                 cmdSql.Parameters.Add(CreateParameter("in_user_id", DbType.AnsiString, userId));
