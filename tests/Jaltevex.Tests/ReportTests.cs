@@ -37,9 +37,8 @@ namespace Jaltevex.Tests
         private static string NewUser(string name, IEnumerable<M> results)
         {
             var users = new DataTable();
-            foreach (var c in new[] { "user_id", "user_nm", "group_no", "sex_cd", "user_type" }) users.Columns.Add(c);
-            users.Columns.Add("sort_no", typeof(decimal));
-            users.Rows.Add("-1", name, "1", "1", "0", 99m);
+            foreach (var c in new[] { "user_id", "user_nm", "group_no", "sex_cd", "sort_no", "user_type" }) users.Columns.Add(c);
+            users.Rows.Add("-1", name, "1", "1", "99", "0");
             DBAccessor.UpdateUserMaster(users, users.Clone(), "test");
             string id = DBAccessor.GetUserMst().Select().Last(r => r["user_nm"].ToString() == name)["user_id"].ToString();
             foreach (var m in results)
