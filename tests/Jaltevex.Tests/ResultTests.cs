@@ -16,7 +16,7 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
-        public void Version_1_0_16_reads_every_field_from_the_Outputdata_record()
+        public void Version1016ReadsEveryFieldFromTheOutputdataRecord()
         {
             var r = Parse("Version=1.0.16\r\nOutputdata=0001,M,13.5,85,2.50,33.2,20240105,093000,0x0\r\n");
 
@@ -33,7 +33,7 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
-        public void Version_1_0_10_takes_the_sex_from_its_own_record_and_truncates_Hgb()
+        public void Version1010TakesTheSexFromItsOwnRecordAndTruncatesHgb()
         {
             var r = Parse("Version=1.0.10\r\n性別: 女性\r\nOutputdata=12,12.38,90.4,1.5,30.4,20231201,181500,0x12000\r\n");
 
@@ -50,7 +50,7 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
-        public void A_version_between_1_0_10_and_1_0_16_is_read_in_the_1_0_10_form()
+        public void AVersionBetween1010And1016IsReadInThe1010Form()
         {
             var r = Parse("Version=1.0.11\r\nOutputdata=0003,11.0,70,2.00,31.0,20240301,120000,0x0\r\n");
 
@@ -59,7 +59,7 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
-        public void Legacy_form_scales_Hgb_and_VOI_and_defaults_to_the_normal_iRel()
+        public void LegacyFormScalesHgbAndVOIAndDefaultsToTheNormalIRel()
         {
             var r = Parse(
                 "測定開始: 7\r\n" +
@@ -79,7 +79,7 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
-        public void Legacy_form_below_10_compresses_Hgb_and_marks_a_missing_vessel_as_low_reliability()
+        public void LegacyFormBelow10CompressesHgbAndMarksAMissingVesselAsLowReliability()
         {
             var r = Parse(
                 "2023/11/30 10:20:30 測定最終結果 HGB=7.50,VOI=80,W=2.5\r\n" +
@@ -91,7 +91,7 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
-        public void Legacy_form_takes_the_iRel_of_a_low_reliability_record()
+        public void LegacyFormTakesTheIRelOfALowReliabilityRecord()
         {
             var r = Parse(
                 "2023/11/30 10:20:30 測定最終結果 HGB=12.00,VOI=80,W=2.5\r\n" +
@@ -102,7 +102,7 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
-        public void A_sex_name_other_than_male_or_female_maps_to_the_none_code()
+        public void ASexNameOtherThanMaleOrFemaleMapsToTheNoneCode()
         {
             Assert.Equal("0", CodeNameManager.convertSexNameToCode(""));
         }
