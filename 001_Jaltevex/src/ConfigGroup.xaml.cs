@@ -145,10 +145,9 @@ namespace Jaltevex
                 addRow["status"] = "1";
                 addRow["group_no"] = addGroupNo--;
                 addRow["group_nm"] = string.Empty;
-                // Selects the row whose sort_no equals the largest sort_no. If the table is empty,
-                // [0] throws and the add fails, so at least one group is assumed to exist.
-                string filter = string.Format("{0} = MAX({0})", "sort_no");
-                int maxSortNo = int.Parse(TblGroupMst.Select(filter, "")[0]["sort_no"].ToString());
+                // The largest sort_no over every row, the reordered ones included. If the table is
+                // empty, int.Parse throws and the add fails, so at least one group is assumed to exist.
+                int maxSortNo = int.Parse(TblGroupMst.Compute("MAX(sort_no)", "").ToString());
                 // New rows go at the end of the order, e.g. largest sort_no 5 gives 6.
                 addRow["sort_no"] = maxSortNo + 1;
                 addRow["group_type"] = "0";

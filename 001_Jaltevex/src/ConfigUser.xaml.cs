@@ -120,11 +120,10 @@ namespace Jaltevex
                 drNew["user_nm"] = "";
                 drNew["sex_cd"] = "0";
                 drNew["group_no"] = NONE_GROUP_NO;
-                var strSort = String.Format("{0} = {1}", "sort_no", "MAX(sort_no)");
-                // Selects the row holding the largest sort_no and puts the new row after it, for
-                // example 7 becomes 8; this throws if the table has no rows, because the select
-                // result is empty.
-                var sortNo = Int32.Parse(this.TblUserMst.Select(strSort, "")[0]["sort_no"].ToString());
+                // Takes the largest sort_no over every row, the reordered ones included, and puts
+                // the new row after it, for example 7 becomes 8; this throws if the table has no
+                // rows, because the maximum is then empty.
+                var sortNo = Int32.Parse(this.TblUserMst.Compute("MAX(sort_no)", "").ToString());
                 drNew["sort_no"] = sortNo + 1;
                 drNew["user_type"] = "0";
 

@@ -144,6 +144,7 @@ namespace Jaltevex
                         // The row stays in ResultDataTable and is only marked. The copy in
                         // DeleteDataTable is what gets removed on save.
                         AddDeleteData(row);
+                        RemoveUpdateData(row);
                         // Changes to status and check_flg are ignored by DataTable_ColumnChanged,
                         // so marking a row for deletion never queues it as an update.
                         row["status"] = "3";

@@ -949,8 +949,9 @@ namespace Jaltevex
                     //測定結果1件ずつ時間軸に沿ったグラフを作成するための情報を保管するクラス
                     ChartDrawer drawer = new ChartDrawer(resultDataTable, mode);
 
-                    beginDate = fromDate;
-                    endDate = BaseDate;
+                    // As for the year: midnight on the from date to midnight after BaseDate.
+                    beginDate = fromDate.Date;
+                    endDate = BaseDate.Date.AddDays(1);
 
                     //Hgb
                     chtHgb.Style = this.FindResource("MyChart") as Style;

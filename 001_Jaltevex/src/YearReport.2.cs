@@ -128,13 +128,13 @@ namespace Jaltevex
 
                 DateTime point = this.PrintFr;
                 var sngweek = this.CreateWeekString(point);
-                // Steps one day at a time up to and including PrintTo. A table row is added only
-                // when the week string changes, and that row describes the week just finished,
-                // dated by the previous day.
-                for (; point != this.PrintTo.AddDays(1.0); point = point.AddDays(1))
+                // Steps one day at a time up to and including the day after PrintTo. A table row
+                // is added when the week string changes, and on that last day for the week that
+                // holds PrintTo; the row describes the week just finished, dated by the previous day.
+                for (; point != this.PrintTo.AddDays(2.0); point = point.AddDays(1))
                 {
                     var week = this.CreateWeekString(point);
-                    if (!sngweek.Equals(week))
+                    if (!sngweek.Equals(week) || point == this.PrintTo.AddDays(1.0))
                     {
                         var sngFr = point.AddDays(-1.0);
 

@@ -117,8 +117,8 @@ namespace Jaltevex.Tests
         [Fact]
         public void YearReportShowsEachUsersWeeksAndMovingAverages()
         {
-            // Weeks start on Monday and end at a month's end; the week holding PrintTo gets no row.
-            // Rows: 1-5 January 1W-5W, 6-9 February 1W-4W.
+            // Weeks start on Monday and end at a month's end; the week holding PrintTo gets the last row.
+            // Rows: 1-5 January 1W-5W, 6-10 February 1W-5W.
             var a = new[]
             {
                 new M(new DateTime(2024, 1, 3), 1, "1月1W", 12.3, 50, 1.25),
@@ -126,6 +126,7 @@ namespace Jaltevex.Tests
                 new M(new DateTime(2024, 1, 24), 4, "4W", 14.0, 71, 2.05),
                 new M(new DateTime(2024, 2, 6), 7, "2W", 13.1, 62, 1.5),
                 new M(new DateTime(2024, 2, 20), 9, "4W", 12.8, 66, 1.75),
+                new M(new DateTime(2024, 2, 29), 10, "5W", 15.2, 80, 2.5),
             };
             var b = a.Select(m => m.Plus(1)).ToArray();
             string nameA = "年A " + Guid.NewGuid().ToString("N").Substring(0, 8), nameB = "年B " + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -134,10 +135,10 @@ namespace Jaltevex.Tests
             var pages = Print(new YearReport { PrintFr = new DateTime(2024, 1, 1), PrintTo = new DateTime(2024, 2, 29) }, idA, idB);
 
             Assert.Equal(2, pages.Count);
-            AssertPage(pages[0], nameA, "2024年01月01日 ～ 2024年02月29日", 9, a);
-            AssertPage(pages[1], nameB, "2024年01月01日 ～ 2024年02月29日", 9, b);
-            Assert.Equal(new[] { "01月", "", "", "", "", "02月", "", "", "" }, Enumerable.Range(1, 9).Select(i => pages[1][$"lblFieldA{i:00}"]));
-            Assert.Equal(new[] { "1W", "2W", "3W", "4W", "5W", "1W", "2W", "3W", "4W", "" }, Enumerable.Range(1, 10).Select(i => pages[1][$"lblFieldB{i:00}"]));
+            AssertPage(pages[0], nameA, "2024年01月01日 ～ 2024年02月29日", 10, a);
+            AssertPage(pages[1], nameB, "2024年01月01日 ～ 2024年02月29日", 10, b);
+            Assert.Equal(new[] { "01月", "", "", "", "", "02月", "", "", "", "" }, Enumerable.Range(1, 10).Select(i => pages[1][$"lblFieldA{i:00}"]));
+            Assert.Equal(new[] { "1W", "2W", "3W", "4W", "5W", "1W", "2W", "3W", "4W", "5W", "" }, Enumerable.Range(1, 11).Select(i => pages[1][$"lblFieldB{i:00}"]));
         }
 
         [Fact]
