@@ -313,10 +313,13 @@ language sql as $$
                 hgb = excluded.hgb, voi = excluded.voi, width = excluded.width, finger_temperature = excluded.finger_temperature,
                 sex_cd_astrim = excluded.sex_cd_astrim, irel = excluded.irel, upd_user = excluded.upd_user, upd_time = excluded.upd_time
         returning t.result_id
+    ), u as (
+        -- No on conflict here: the image table that pg_restore -t brings back has no primary key.
+        update t_result_image i set image = in_image from r where i.result_id = r.result_id and in_image is not null
     ), i as (
         insert into t_result_image (result_id, image)
-        select r.result_id, in_image from r where in_image is not null
-        on conflict (result_id) do update set image = excluded.image
+        select r.result_id, in_image from r
+        where in_image is not null and not exists (select from t_result_image x where x.result_id = r.result_id)
     )
     select r.result_id::varchar from r
 $$;

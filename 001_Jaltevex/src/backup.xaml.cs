@@ -128,7 +128,11 @@ namespace Jaltevex
                     dt = DBAccessor.BackupResultTable();
                     this.ExportDataTable(Backup.BACKUP_VERSION_100, dt, tempPath + BACKUP_FILE_T_RESULT);
                     // ※画像データテーブル出力
-                    this.BackupResultImage(tempPath + BACKUP_FILE_T_RESULT_IMAGE);
+                    if (!this.BackupResultImage(tempPath + BACKUP_FILE_T_RESULT_IMAGE))
+                    {
+                        Messages.Information("バックアップファイルの作成に失敗しました。", MessageBoxButton.OK);
+                        return;
+                    }
                     // ※検索条件テーブル出力
                     dt = DBAccessor.BackupSearchConditionTable();
                     this.ExportDataTable(Backup.BACKUP_VERSION_100, dt, tempPath + BACKUP_FILE_T_SEARCH_CONDITION);
@@ -356,6 +360,7 @@ namespace Jaltevex
             // The custom-format (-F c) dump holds the image table and three sequences, so
             // restoring it also brings the sequence values back into step with the restored rows.
             info.Arguments = "-F c -f \"" + fileName + "\" -h " + QuoteArgument(Settings.ServerName) + " -p " + QuoteArgument(Settings.PortNo) + " -U " + QuoteArgument(Settings.DBUser) + " -t t_result_image -t m_group_group_no_seq -t m_user_user_id_seq -t t_result_result_id_seq " + QuoteArgument(Settings.DBName);
+            info.EnvironmentVariables["PGPASSWORD"] = Settings.DBPass;
             info.CreateNoWindow = true;
             info.UseShellExecute = false;
 
@@ -393,6 +398,7 @@ namespace Jaltevex
             // BackupResultImage are not restored by this call; -c drops the table before it is
             // recreated.
             info.Arguments = "-F c -c -d " + QuoteArgument(Settings.DBName) + " -h " + QuoteArgument(Settings.ServerName) + " -p " + QuoteArgument(Settings.PortNo) + " -U " + QuoteArgument(Settings.DBUser) + " -t t_result_image \"" + fileName + "\"";
+            info.EnvironmentVariables["PGPASSWORD"] = Settings.DBPass;
             info.CreateNoWindow = true;
             info.UseShellExecute = false;
 

@@ -172,8 +172,8 @@ namespace Jalsara.Infrastructure.UI
         {
             var DataTemplate = new DataTemplate();
             var TextBoxFactory = new FrameworkElementFactory();
-            var Binding = new Binding("ValProperty");
-            Binding.RelativeSource = new RelativeSource(RelativeSourceMode.Self);
+            var Binding = new Binding("Val");
+            Binding.Source = this;
 
             TextBoxFactory = new FrameworkElementFactory(typeof(TextBox));
             TextBoxFactory.SetValue(TextBox.StyleProperty, null);

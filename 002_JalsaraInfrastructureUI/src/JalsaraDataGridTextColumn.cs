@@ -160,7 +160,7 @@ namespace Jalsara.Infrastructure.UI {
             // IME設定
             Binding imeStateBind = new Binding("PreferredImeState") { Source = this };
             Binding imeConversionModeBind = new Binding("PreferredImeConversionMode") { Source = this };
-            Binding imeSuspendedBind = new Binding("IsInputMethodSuspendedProperty") { Source = this };
+            Binding imeSuspendedBind = new Binding("IsInputMethodSuspended") { Source = this };
             Binding maxLengthBind = new Binding("MaxLength") { Source = this };
             Binding textAlignmentBind = new Binding("TextAlignment") { Source = this };
 

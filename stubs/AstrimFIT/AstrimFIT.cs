@@ -10,6 +10,8 @@
 // and, optionally, its picture beside it as "<name>.jpg" (any image file WPF can decode).
 // The first record by name is taken: one poll reports measuring, the next one finished; then the
 // record and picture are moved into the subfolder "done", so each file is measured once.
+// A record that Result.Parse cannot read (it throws, or finds no measurement time) is reported as
+// a measurement error (NG_Astrim), as the device reports a failed measurement.
 // FileToArray, ArrayToFile and ArrayToImageSource do their work for real.
 namespace Jaltevex
 {
@@ -128,8 +130,29 @@ namespace Jaltevex
             {
                 return RequestResult.NG_Astrim;
             }
+            if (!IsReadable(measureResult))
+            {
+                return RequestResult.NG_Astrim;
+            }
             stateCode = StateCode.Bit1;
             return RequestResult.OK;
+        }
+
+        /// <summary>
+        /// 記録が Result.Parse で読めるかを判定します。
+        /// </summary>
+        private static bool IsReadable(string record)
+        {
+            try
+            {
+                var result = new Result();
+                result.Parse(record);
+                return result.MeasurementTime != null;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
 
         /// <summary>

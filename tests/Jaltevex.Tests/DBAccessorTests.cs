@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using Npgsql;
 using Xunit;
@@ -8,8 +10,8 @@ using Xunit;
 namespace Jaltevex.Tests
 {
     /// <summary>
-    /// Runs DBAccessor against the database that db/setup.sh loads, named by the ASTRIM_DMS.xml in
-    /// the current directory. Each test makes its own users and groups; the backup test empties
+    /// Runs DBAccessor against the tests' own database, named by this project's ASTRIM_DMS.xml that
+    /// is copied beside the dll (bash db/setup.sh tests/Jaltevex.Tests/ASTRIM_DMS.xml). Each test makes its own users and groups; the backup test empties
     /// and refills the tables, so the tests share one collection and never run in parallel.
     /// </summary>
     [Collection("db")]
@@ -319,6 +321,45 @@ namespace Jaltevex.Tests
             Assert.True(int.Parse(DBAccessor.GetResult(user, From, To, 1).Rows[0]["result_id"].ToString()) > MaxKey(backup[4], "result_id"));
             Assert.True(int.Parse(AddGroup(Unique("group"))) > MaxKey(backup[0], "group_no"));
             Assert.True(int.Parse(NewUser()) > MaxKey(backup[3], "user_id"));
+        }
+
+        // Runs pg_dump or pg_restore as the backup page does, with the password from the settings.
+        private static void PgTool(string tool, string arguments)
+        {
+            var info = new ProcessStartInfo(tool, arguments + " -h " + Settings.ServerName + " -p " + Settings.PortNo + " -U " + Settings.DBUser) { UseShellExecute = false };
+            info.EnvironmentVariables["PGPASSWORD"] = Settings.DBPass;
+            using (var process = Process.Start(info))
+            {
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+            }
+        }
+
+        [Fact]
+        public void ResultsAreSavedAfterTheImageTableIsRestored()
+        {
+            var user = NewUser();
+            var image = new byte[] { 5, 6, 7 };
+            Register(user, "20240701100000", 12.0, image);
+            string dump = Path.GetTempFileName();
+            PgTool("pg_dump", "-F c -f \"" + dump + "\" -t t_result_image " + Settings.DBName);
+            // -t restores the table without its primary key.
+            PgTool("pg_restore", "-F c -c -d " + Settings.DBName + " -t t_result_image \"" + dump + "\"");
+            File.Delete(dump);
+            string restored = DBAccessor.GetResult(user, From, To, 0).Rows[0]["result_id"].ToString();
+
+            Register(user, "20240702100000", 13.0, new byte[] { 8 });
+            Register(user, "20240703100000", 14.0);
+            var update = ResultTable();
+            update.Rows.Add(restored, user, "20240701100000", "edited", "15", "60", "0.5", "33", "1", "0x0", "2");
+            DBAccessor.UpdateResultTable(update, ResultTable(), Op);
+
+            var results = DBAccessor.GetResult(user, From, To, 0);
+            Assert.Equal(new[] { "20240703100000", "20240702100000", "20240701100000" }, Times(results));
+            Assert.Equal(new[] { "0", "1", "1" }, results.Select().Select(r => (string)r["image_flg"]));
+            Assert.Equal("edited", results.Rows[2]["measurement_id"]);
+            Assert.Equal(image, (byte[])DBAccessor.GetResultImage(restored).Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(new byte[] { 8 }, (byte[])DBAccessor.GetResultImage(results.Rows[1]["result_id"].ToString()).Rows[0][0]);
         }
 
         [Fact]
