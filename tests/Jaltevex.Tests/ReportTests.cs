@@ -144,7 +144,7 @@ namespace Jaltevex.Tests
         [Fact]
         public void SecondUsersPageCarriesNoneOfTheFirstUsersValues()
         {
-            // A year as PrintReport sets it can have 62 weekly rows, as this one; the first user fills them all.
+            // A year as PrintReport sets it can have 63 weekly rows, as this one; the first user fills them all.
             DateTime to = new DateTime(2023, 9, 15), fr = to.AddYears(-1).AddDays(1);
             var first = Enumerable.Range(0, 52).Select(w => new M(fr.AddDays(7 * w + 2), 0, "", 15 + w / 100.0 * 2, 150 + w, 3 + w / 100.0)).ToArray();
             var second = new[] { new M(fr.AddDays(3), 0, "", 9.5, 40, 1.11), new M(fr.AddDays(12), 0, "", 9.7, 42, 1.13) };
