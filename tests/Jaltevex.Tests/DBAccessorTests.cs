@@ -11,8 +11,9 @@ namespace Jaltevex.Tests
 {
     /// <summary>
     /// Runs DBAccessor against the tests' own database, named by this project's ASTRIM_DMS.xml that
-    /// is copied beside the dll (bash db/setup.sh tests/Jaltevex.Tests/ASTRIM_DMS.xml). Each test makes its own users and groups; the backup test empties
-    /// and refills the tables, so the tests share one collection and never run in parallel.
+    /// is copied beside the dll (bash db/setup.sh tests/Jaltevex.Tests/ASTRIM_DMS.xml). Each test
+    /// makes its own users and groups; the backup test empties and refills the tables, so the tests
+    /// share one collection and never run in parallel.
     /// </summary>
     [Collection("db")]
     public class DBAccessorTests
