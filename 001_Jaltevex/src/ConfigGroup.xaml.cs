@@ -167,6 +167,10 @@ namespace Jaltevex
             {
                 ExceptionDialog.Show("処理中に例外が発生しました。", pExp);
             }
+            finally
+            {
+                EnabledColumnChanged = true;
+            }
         }
 
         // 削除ボタン

@@ -147,6 +147,7 @@ namespace Jaltevex
             finally
             {
                 this.IsEditing = false;
+                EnabledColumnChanged = true;
             }
         }
 
