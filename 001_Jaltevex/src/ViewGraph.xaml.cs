@@ -268,7 +268,7 @@ namespace Jaltevex
 
             // With no rows the min/max strings keep their 14-digit start values, which are not
             // valid dates, and the ParseExact below would throw on them.
-            if (measureDateTimeMin.Length == 14)
+            if (measureDateTimeMin.Length == 14 && TblDataSource.Rows.Count > 0)
             {
                 // Only the date part is used, so the reference lines start at midnight of the
                 // first day.
@@ -276,10 +276,10 @@ namespace Jaltevex
             }
             else
             {
-                // Not reached while the start values are 14 characters long.
+                // Reached when there are no rows to draw.
                 fromDate = new DateTime();
             }
-            if (measureDateTimeMax.Length == 14)
+            if (measureDateTimeMax.Length == 14 && TblDataSource.Rows.Count > 0)
             {
                 // AddDays(1) carries the reference lines to midnight after the last measurement
                 // day.
