@@ -148,7 +148,7 @@ namespace Jalsara.Infrastructure.UI {
 
 		/// <summary>
 		/// The factory is built here, before any cell exists. The callbacks below write into it, so
-		/// those properties must be set before the grid first creates cells from this template. A
+		/// those properties, apart from ItemsSource, must be set before the grid first creates cells from this template. A
 		/// WPF factory is sealed once the template is in use, and later writes to it throw.
 		/// </summary>
 		public JalsaraDataGridComboBoxColumn() {
@@ -160,6 +160,8 @@ namespace Jalsara.Infrastructure.UI {
 			fefComboBox = new FrameworkElementFactory(typeof(JalsaraComboBox));
 			// Registered on the factory so every generated combo box gets this handler.
 			fefComboBox.AddHandler(ComboBox.SelectionChangedEvent, new SelectionChangedEventHandler(this.OnSelectionChanged));
+			// Bound to this column, so a list set after the cells exist still reaches every row.
+			fefComboBox.SetBinding(ItemsControl.ItemsSourceProperty, new System.Windows.Data.Binding("ItemsSource") { Source = this });
 
 			template.VisualTree = fefComboBox;
 			this.CellTemplate = template;
@@ -189,7 +191,9 @@ namespace Jalsara.Infrastructure.UI {
 			JalsaraDataGridComboBoxColumn col = obj as JalsaraDataGridComboBoxColumn;
 
 			if(col != null) {
-				col.fefComboBox.SetValue(ItemsControl.ItemsSourceProperty, (System.Collections.IList)e.NewValue);
+				if(!col.fefComboBox.IsSealed) {
+					col.fefComboBox.SetBinding(ItemsControl.ItemsSourceProperty, new System.Windows.Data.Binding("ItemsSource") { Source = col });
+				}
 			}
 		}
 
