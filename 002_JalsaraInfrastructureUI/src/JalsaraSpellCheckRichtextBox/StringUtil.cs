@@ -26,10 +26,12 @@ namespace Jalsara.Infrastructure.UI.JalsaraSpellCheckRichtextBox
             }
 
             // 文字または数字
-            char c1 = Convert.ToChar(v);
-            if (!Char.IsLetterOrDigit(c1))
+            foreach (char c1 in v)
             {
-                return false;
+                if (!Char.IsLetterOrDigit(c1))
+                {
+                    return false;
+                }
             }
 
             return true;
