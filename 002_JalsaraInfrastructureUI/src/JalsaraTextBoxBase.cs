@@ -343,7 +343,7 @@ namespace Jalsara.Infrastructure.UI
             }
             else if(this.dragFlg)
             {
-                if (regex != null && regex.IsMatch(Text))
+                if (regex == null || regex.IsMatch(Text))
                 {
                     strPreviousString = Text;
                 }
