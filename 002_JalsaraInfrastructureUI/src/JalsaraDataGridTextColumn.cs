@@ -328,9 +328,9 @@ namespace Jalsara.Infrastructure.UI {
             // Only the newly composed characters in e.Text are tested, not the full resulting
             // text. A single typed "a" is checked alone against the pattern.
             if (this.IsTextAllowed(e.Text)) {
-                // Taken before the accepted characters are inserted, so it holds the text as it
-                // was without this input. It is the value a later rejection rolls back to.
-                this.strPrevious = txb.Text;
+                // Taken as the text will read once the accepted characters are inserted. It is
+                // the value a later rejection rolls back to.
+                this.strPrevious = txb.Text.Remove(txb.SelectionStart, txb.SelectionLength).Insert(txb.SelectionStart, e.Text);
             } else {
                 // Setting Text replaces the whole content and raises TextChanged, so a rejected
                 // keystroke still runs the host window's change method. Marking the event handled

@@ -18,7 +18,7 @@ namespace Jalsara.Infrastructure.UI
         /// </summary>
         private string pattern;
         /// <summary>
-        /// Text as it stood before the last accepted input, used to put the box back when input is
+        /// Text as it stands after the last accepted input, used to put the box back when input is
         /// rejected.
         /// </summary>
         private string strPrevious;
@@ -160,9 +160,9 @@ namespace Jalsara.Infrastructure.UI
             // 不可の場合は入力前状態に戻す
             if (IsTextAllowed(e.Text))
             {
-                // Saved before the base class applies the new character, so strPrevious holds the
-                // text without it.
-                strPrevious = Text;
+                // Saved as the text will read once the base class applies the new character, so
+                // strPrevious holds the text with it.
+                strPrevious = Text.Remove(SelectionStart, SelectionLength).Insert(SelectionStart, e.Text);
             }
             else
             {
@@ -297,14 +297,16 @@ namespace Jalsara.Infrastructure.UI
         protected override void OnTextPaste(object sender, ExecutedRoutedEventArgs e)
         {
             // patternの設定が無い場合、無効（All指定時は値がNull）
-            if (pattern == null) return;
+            // Other commands, such as copy or undo, come through here too and are not checked.
+            if (pattern == null || e.Command != ApplicationCommands.Paste) return;
 
             // 入力チェックを行い可と判断した場合は前の状態を保持
             // 不可の場合は入力前状態に戻す
-            if (IsTextAllowed(Text))
+            string pasted = Clipboard.GetText();
+            if (IsTextAllowed(pasted))
             {
-                // Unlike typing, paste checks the whole current Text, not the pasted text alone.
-                strPrevious = Text;
+                // As with typing, paste checks the pasted text and keeps the text it will produce.
+                strPrevious = Text.Remove(SelectionStart, SelectionLength).Insert(SelectionStart, pasted);
             }
             else
             {
