@@ -264,7 +264,7 @@ namespace Jalsara.Infrastructure.UI {
                         column.pattern = UIConstant.PatternHalfAlphabetNumericAndHyphen;
                         break;
                     case UIEnum.InputType.HalfKatakana:
-                        s.Setters.Add(new Setter(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native));
+                        s.Setters.Add(new Setter(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.Katakana));
                         s.Setters.Add(new Setter(InputMethod.IsInputMethodSuspendedProperty, false));
                         column.pattern = UIConstant.PatternHalfKatakana;
                         break;
@@ -407,9 +407,9 @@ namespace Jalsara.Infrastructure.UI {
                     break;
                 case UIEnum.InputType.HalfKatakana:
                     InputMethod.SetPreferredImeState(txb, InputMethodState.On);
-                    InputMethod.SetPreferredImeConversionMode(txb, ImeConversionModeValues.Native);
+                    InputMethod.SetPreferredImeConversionMode(txb, ImeConversionModeValues.Native | ImeConversionModeValues.Katakana);
                     InputMethod.Current.ImeState = InputMethodState.On;
-                    InputMethod.Current.ImeConversionMode = ImeConversionModeValues.Native;
+                    InputMethod.Current.ImeConversionMode = ImeConversionModeValues.Native | ImeConversionModeValues.Katakana;
                     break;
                 case UIEnum.InputType.FullKatakana:
                     InputMethod.SetPreferredImeState(txb, InputMethodState.On);

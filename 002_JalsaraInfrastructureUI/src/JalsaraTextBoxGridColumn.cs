@@ -105,7 +105,7 @@ namespace Jalsara.Infrastructure.UI
                     break;
 
                 case UIEnum.InputType.HalfKatakana:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native);
+                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.Katakana);
                     data.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
                     data.pattern = UIConstant.PatternHalfKatakana;
                     break;
@@ -237,9 +237,9 @@ namespace Jalsara.Infrastructure.UI
 
                 case UIEnum.InputType.HalfKatakana:
                     InputMethod.SetPreferredImeState(this, InputMethodState.On);
-                    InputMethod.SetPreferredImeConversionMode(this, ImeConversionModeValues.Native);
+                    InputMethod.SetPreferredImeConversionMode(this, ImeConversionModeValues.Native | ImeConversionModeValues.Katakana);
                     InputMethod.Current.ImeState = InputMethodState.On;
-                    InputMethod.Current.ImeConversionMode = ImeConversionModeValues.Native;
+                    InputMethod.Current.ImeConversionMode = ImeConversionModeValues.Native | ImeConversionModeValues.Katakana;
                     break;
 
                 case UIEnum.InputType.FullKatakana:

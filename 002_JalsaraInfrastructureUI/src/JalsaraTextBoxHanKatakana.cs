@@ -57,9 +57,9 @@ namespace Jalsara.Infrastructure.UI
         {
             base.OnGotFocus(e);
             InputMethod.Current.ImeState = InputMethodState.On;
-            // Native mode without FullShape, so the IME produces half-width kana; the IME is not
+            // Native katakana mode without FullShape, so the IME produces half-width katakana; the IME is not
             // suspended here.
-            InputMethod.Current.ImeConversionMode = ImeConversionModeValues.Native;
+            InputMethod.Current.ImeConversionMode = ImeConversionModeValues.Native | ImeConversionModeValues.Katakana;
         }
         #endregion
     }
