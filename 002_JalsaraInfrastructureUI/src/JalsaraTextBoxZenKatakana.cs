@@ -57,8 +57,8 @@ namespace Jalsara.Infrastructure.UI
         {
             base.OnGotFocus(e);
             InputMethod.Current.ImeState = InputMethodState.On;
-            // Katakana combined with FullShape gives full-width katakana from the IME.
-            InputMethod.Current.ImeConversionMode = ImeConversionModeValues.Katakana | ImeConversionModeValues.FullShape;
+            // Native, Katakana and FullShape together give full-width katakana from the IME.
+            InputMethod.Current.ImeConversionMode = ImeConversionModeValues.Native | ImeConversionModeValues.Katakana | ImeConversionModeValues.FullShape;
         }
         #endregion
     }
