@@ -1,13 +1,13 @@
 #!/bin/bash
 # Creates the role and the database named in a settings file and loads db/schema.sql: the
-# program's 001_Jaltevex/ASTRIM_DMS.xml, or the file given, such as the tests'
+# program's Jaltevex/ASTRIM_DMS.xml, or the file given, such as the tests'
 # tests/Jaltevex.Tests/ASTRIM_DMS.xml.
 # Run as root with PostgreSQL started. The database is dropped and created anew on every run,
 # so everything in it is lost; the role is created if missing and its password reset.
 set -euo pipefail
 
 DIR="$(cd "$(dirname "$0")" && pwd)"
-XML="${1:-$DIR/../001_Jaltevex/ASTRIM_DMS.xml}"
+XML="${1:-$DIR/../Jaltevex/ASTRIM_DMS.xml}"
 
 setting() {
     sed -n "s:.*<$1>\(.*\)</$1>.*:\1:p" "$XML"
