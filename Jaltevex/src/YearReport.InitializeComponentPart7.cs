@@ -678,7 +678,7 @@ namespace Jaltevex
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold", "Heading1", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 14pt; font-weight: bold", "Heading2", "Normal"));
             this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold", "Heading3", "Normal"));
-            this.ReportStart += new System.EventHandler(this.MonthReport_ReportStart);
+            this.ReportStart += new System.EventHandler(this.YearReport_ReportStart);
             ((System.ComponentModel.ISupportInitialize)(this.lblName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblYMDRange)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();

@@ -511,7 +511,7 @@ namespace Jaltevex
         /// into the Detail labels before this handler runs is wiped, so row values have to be
         /// written after the report has started.
         /// </summary>
-        private void MonthReport_ReportStart(object sender, EventArgs e)
+        private void YearReport_ReportStart(object sender, EventArgs e)
         {
             // The print date uses the current clock and fixed characters between the parts. Month
             // and day are padded to two digits, so the string always has four year digits, then
