@@ -187,12 +187,12 @@ namespace Jaltevex
         }
 
         // ============================================================
-        // メソッド ：btnRestor_Click
+        // メソッド ：btnRestore_Click
         // 内容     ：[レストア] ボタン押下時発生イベント
         // 引数     ：イベント発生時引数
         // 戻り値   ：なし
         // ============================================================
-        private void btnRestor_Click(object sender, RoutedEventArgs e)
+        private void btnRestore_Click(object sender, RoutedEventArgs e)
         {
             try
             {

@@ -59,7 +59,7 @@ namespace Jaltevex
         private const string NONE_GROUP_NO = "-1";
         private const string NONE_GROUP_NM = "(なし)";
 
-        private string OldGorupNo;
+        private string OldGroupNo;
 
         /// <summary>
         /// Guards UpdateDb against re-entry while its dialogs are open.
@@ -298,7 +298,7 @@ namespace Jaltevex
                                 // Suppressed so that writing the old value back does not fire this
                                 // check again.
                                 EnabledColumnChanged = false;
-                                row["group_no"] = OldGorupNo;
+                                row["group_no"] = OldGroupNo;
                                 EnabledColumnChanged = true;
                             }
                         }
@@ -309,7 +309,7 @@ namespace Jaltevex
                                 // 管理ユーザは法的グループのみ変更可能
                                 Messages.Warning(string.Format("所属グループを{0}には変更出来ません。", drGroupMst["group_nm"]));
                                 EnabledColumnChanged = false;
-                                row["group_no"] = OldGorupNo;
+                                row["group_no"] = OldGroupNo;
                                 EnabledColumnChanged = true;
                             }
                         }
@@ -334,7 +334,7 @@ namespace Jaltevex
             DataRow row = e.Row;
             // Runs before every column change, not only group_no, so the value always reflects the
             // group as it was before the current edit.
-            OldGorupNo = row["group_no"].ToString();
+            OldGroupNo = row["group_no"].ToString();
         }
 
         #endregion Event Methods

@@ -235,12 +235,12 @@ namespace Jaltevex
                 foreach (DataRow groupDR in groupData.Rows)
                 {
                     var selectUser = new StringBuilder();
-                    DataTable userblData = GetUserMst(groupDR["group_no"].ToString());
+                    DataTable userData = GetUserMst(groupDR["group_no"].ToString());
                     // Groups without users are left out of the result entirely, not returned with
                     // an empty users_nm.
-                    if (userblData.Rows.Count >= 1)
+                    if (userData.Rows.Count >= 1)
                     {
-                        foreach (DataRow userDR in userblData.Rows)
+                        foreach (DataRow userDR in userData.Rows)
                         {
                             // Names are joined with commas and the last comma is trimmed, e.g.
                             // users "A" and "B" give "A,B".

@@ -510,7 +510,7 @@ namespace Jaltevex {
                     this.Hgb = CalcHgb_01_00_00(GetValue(record, KEY_HGB));
                     this.Voi = CalcVoi_01_00_00(GetValue(record, KEY_VOI));
                     this.Width = System.Math.Round(double.Parse(GetValue(record, KEY_W)), 2);
-                    this.MeasurementTime = GetMesurementTime_01_00_00(record);
+                    this.MeasurementTime = GetMeasurementTime_01_00_00(record);
 
                 }
                 else if (this.IsNotFoundRecord_01_00_00(record))
@@ -596,7 +596,7 @@ namespace Jaltevex {
         /// </summary>
         /// <param name="text">値</param>
         /// <returns>測定時刻yyyyMMddHHmmss</returns>
-        private string GetMesurementTime_01_00_00(string text)
+        private string GetMeasurementTime_01_00_00(string text)
         {
             // The line must begin with a 19-character timestamp such as "yyyy/MM/dd HH:mm:ss". A
             // shorter line throws. Removing '/', ' ' and ':' then gives yyyyMMddHHmmss.

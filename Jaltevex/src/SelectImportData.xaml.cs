@@ -115,12 +115,12 @@ namespace Jaltevex
 
                 // The grid grows or shrinks by the same amount the page differs from 792 x 412. A
                 // page 892 wide gives a grid 660 + 100 = 760 wide.
-                double widhtDif = this.ActualWidth - 792;
+                double widthDif = this.ActualWidth - 792;
                 double heightDif = this.ActualHeight - 412;
 
                 // WPF rejects a negative Width or Height, so a page smaller than the base size
                 // clamps the grid to 0.
-                this.grdList.Width = Math.Max(GridWidth + widhtDif, 0);
+                this.grdList.Width = Math.Max(GridWidth + widthDif, 0);
                 this.grdList.Height = Math.Max(GridHeight + heightDif, 0);
             }
             catch (Exception ex)

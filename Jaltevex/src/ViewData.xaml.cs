@@ -262,7 +262,7 @@ namespace Jaltevex
             }
 
             // グラフ表示、グリッド表示ボタンクリック
-            btnViewDara_Click(null, null);
+            btnViewData_Click(null, null);
 
 
             // 再描画
@@ -751,7 +751,7 @@ namespace Jaltevex
                     //時系列(HgbAvg)
                     if (chkViewType2.IsChecked.Value)
                     {
-                        ObservableCollection<ChartPoint> avgHigb = new ObservableCollection<ChartPoint>();
+                        ObservableCollection<ChartPoint> avgHgb = new ObservableCollection<ChartPoint>();
                         // The window size is read again on every chart build; a value of 0 or less
                         // would make the first row already count as full.
                         var count = int.Parse(DBAccessor.GetSystemInfoMasterAverage());
@@ -787,7 +787,7 @@ namespace Jaltevex
                                             string time = row["measurement_time"].ToString();
                                             string month = time.Substring(4, 2);
                                             string week = time.Substring(6, 2);
-                                            avgHigb.Add(new ChartPoint(hgb, DateTime.ParseExact(ConvertWeekToDate(time), "yyyyMMdd", null), ChartPoint.Flag.Hgb) { TimeString = string.Format("{0}月{1}", month, week) });
+                                            avgHgb.Add(new ChartPoint(hgb, DateTime.ParseExact(ConvertWeekToDate(time), "yyyyMMdd", null), ChartPoint.Flag.Hgb) { TimeString = string.Format("{0}月{1}", month, week) });
                                             break;
                                         }
                                         ++miniCount2;
@@ -795,7 +795,7 @@ namespace Jaltevex
                                 }
                             }
                         }
-                        chtHgb.Series.Add(this.CreateAverageLine(hgbAxisX, hgbAxisY, avgHigb));
+                        chtHgb.Series.Add(this.CreateAverageLine(hgbAxisX, hgbAxisY, avgHgb));
                     }
 
                     string sexCd = DBAccessor.GetUserMasterSexCd(userId);
@@ -981,7 +981,7 @@ namespace Jaltevex
                     //時系列(HgbAvg)
                     if (chkViewType2.IsChecked.Value)
                     {
-                        ObservableCollection<ChartPoint> avgHigb = new ObservableCollection<ChartPoint>();
+                        ObservableCollection<ChartPoint> avgHgb = new ObservableCollection<ChartPoint>();
                         var count = int.Parse(DBAccessor.GetSystemInfoMasterAverage());
                         var miniCount = 0;
                         List<double> list = new List<double>();
@@ -1007,7 +1007,7 @@ namespace Jaltevex
                                         if (miniCount2 >= count)
                                         {
                                             hgb = Math.Round(hgb / count, 1);
-                                            avgHigb.Add(new ChartPoint(hgb, tmpD, ChartPoint.Flag.Hgb) { TimeString = string.Format("{0}月{1}日", tmpD.Month, tmpD.Day) });
+                                            avgHgb.Add(new ChartPoint(hgb, tmpD, ChartPoint.Flag.Hgb) { TimeString = string.Format("{0}月{1}日", tmpD.Month, tmpD.Day) });
                                             break;
                                         }
                                         ++miniCount2;
@@ -1015,7 +1015,7 @@ namespace Jaltevex
                                 }
                             }
                         }
-                        chtHgb.Series.Add(this.CreateAverageLine(hgbAxisX, hgbAxisY, avgHigb));
+                        chtHgb.Series.Add(this.CreateAverageLine(hgbAxisX, hgbAxisY, avgHgb));
                     }
 
                     string sexCd = DBAccessor.GetUserMasterSexCd(userId);
@@ -1184,7 +1184,7 @@ namespace Jaltevex
                     //時系列(HgbAvg)
                     if (chkViewType2.IsChecked.Value)
                     {
-                        ObservableCollection<ChartPoint> avgHigb = new ObservableCollection<ChartPoint>();
+                        ObservableCollection<ChartPoint> avgHgb = new ObservableCollection<ChartPoint>();
                         var count = int.Parse(DBAccessor.GetSystemInfoMasterAverage());
                         var miniCount = 0;
                         List<double> list = new List<double>();
@@ -1209,7 +1209,7 @@ namespace Jaltevex
                                         if (miniCount2 >= count)
                                         {
                                             hgb = Math.Round(hgb / count, 1);
-                                            avgHigb.Add(new ChartPoint(hgb, tmpD, ChartPoint.Flag.Hgb));
+                                            avgHgb.Add(new ChartPoint(hgb, tmpD, ChartPoint.Flag.Hgb));
                                             break;
                                         }
                                         ++miniCount2;
@@ -1217,7 +1217,7 @@ namespace Jaltevex
                                 }
                             }
                         }
-                        chtHgb.Series.Add(this.CreateAverageLine(hgbAxisX, hgbAxisY, avgHigb));
+                        chtHgb.Series.Add(this.CreateAverageLine(hgbAxisX, hgbAxisY, avgHgb));
                     }
 
                     // The scale lines are added after the data here, so they are drawn over the
@@ -1633,7 +1633,7 @@ namespace Jaltevex
         /// <param name="table">検索元のテーブル</param>
         /// <param name="columnName">検索する列の名前</param>
         /// <returns>Y 軸の目盛</returns>
-        private double GetLinerAxisInterval(DataTable table, string columnName)
+        private double GetLinearAxisInterval(DataTable table, string columnName)
         {
             double max = 0;
             double min = 99999;
@@ -1880,7 +1880,7 @@ namespace Jaltevex
             }
         }
 
-        private void btnViewDara_Click(object sender, RoutedEventArgs e)
+        private void btnViewData_Click(object sender, RoutedEventArgs e)
         {
             try
             {

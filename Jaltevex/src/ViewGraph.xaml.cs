@@ -474,7 +474,7 @@ namespace Jaltevex
         /// <remarks>
         /// Y軸用リニアスケールの間隔を取得
         /// </remarks>
-        private double GetLinerAxisInterval(DataTable table, string columnName)
+        private double GetLinearAxisInterval(DataTable table, string columnName)
         {
             // Starting max at 0 assumes values are not negative; starting min at 99999 assumes
             // they stay below it.

@@ -80,12 +80,12 @@ namespace Jaltevex.Behavior {
                 e.Handled = true;
             } else {
                 // 小数点位置を取得 （範囲式）
-                int searchPeriota = tmp.LastIndexOf(".");
+                int periodIndex = tmp.LastIndexOf(".");
 
                 // 整数部3桁まで入力可(999や999.の後は入力制御)
                 if (!IsControlKey(e.Key) &&
-                     ((searchPeriota < 0 && tmp.Length == 3)  ||
-                     (searchPeriota == 3))) {
+                     ((periodIndex < 0 && tmp.Length == 3)  ||
+                     (periodIndex == 3))) {
 
                     // Once there are three integer digits, further digits are blocked. With "999"
                     // the period key is also blocked, so "999.x" cannot be typed. With "999."
