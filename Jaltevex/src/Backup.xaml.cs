@@ -469,11 +469,10 @@ namespace Jaltevex
         // ============================================================
         private void ExportDataTable(string version, DataTable table, string fileName)
         {
-            // The encoding is UTF-8 even though the variable name says sjis. ParseDataFile must
-            // read with the same encoding.
-            System.Text.Encoding sjisEnc = System.Text.Encoding.GetEncoding("utf-8");
+            // ParseDataFile must read with the same encoding.
+            System.Text.Encoding utf8Encoding = System.Text.Encoding.GetEncoding("utf-8");
 
-            StreamWriter sw = new StreamWriter(fileName, false, sjisEnc);
+            StreamWriter sw = new StreamWriter(fileName, false, utf8Encoding);
             try
             {
                 // ※バージョン番号の書き込み

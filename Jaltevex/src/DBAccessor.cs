@@ -1319,9 +1319,9 @@ namespace Jaltevex
                     selectCommand.Parameters.Add(CreateParameter("pUserId", DbType.AnsiString, pUserId ?? string.Empty));
                     selectCommand.Parameters.Add(CreateParameter("pPageId", DbType.AnsiString, pPageId ?? string.Empty));
 
-                    using (NpgsqlDataAdapter command = new NpgsqlDataAdapter(selectCommand))
+                    using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(selectCommand))
                     {
-                        command.Fill(affectData);
+                        adapter.Fill(affectData);
                     }
                     connection.Close();
                 }
@@ -1356,13 +1356,13 @@ namespace Jaltevex
                     {
                         try
                         {
-                            bool hasData = false;
+                            bool isNew = false;
                             StringBuilder sql = new StringBuilder();
 
-                            // hasData is true when no row exists yet, so true leads to INSERT and
+                            // isNew is true when no row exists yet, so true leads to INSERT and
                             // false to UPDATE.
-                            hasData = GetSearchCondition(pUserId, pPageId).Rows.Count >= 1 ? false : true;
-                            if (hasData == true)
+                            isNew = GetSearchCondition(pUserId, pPageId).Rows.Count >= 1 ? false : true;
+                            if (isNew == true)
                             {
                                 sql.Clear();
                                 sql.AppendFormat("INSERT INTO t_search_condition ");

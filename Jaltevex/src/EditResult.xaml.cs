@@ -785,8 +785,8 @@ namespace Jaltevex
 
                 string userId = Application.Current.Properties["UserId"].ToString();
 
-                int confCnt = 0; // 修正件数
-                int modiCnt = 0; // 追加件数
+                int updCnt = 0; // 修正件数
+                int addCnt = 0; // 追加件数
                 int delCnt = DeleteDataTable.Rows.Count; // 削除件数
 
                 // Rows with other statuses, such as 3 for a row edited and then deleted, are not
@@ -796,10 +796,10 @@ namespace Jaltevex
                     switch ((string)row["status"])
                     {
                         case "1":
-                            modiCnt++;
+                            addCnt++;
                             break;
                         case "2":
-                            confCnt++;
+                            updCnt++;
                             break;
                         default:
                             continue;
@@ -807,13 +807,13 @@ namespace Jaltevex
                 }
 
                 // With nothing queued, no confirmation is shown and the database is not touched.
-                if (confCnt == 0 && modiCnt == 0 && delCnt == 0)
+                if (updCnt == 0 && addCnt == 0 && delCnt == 0)
                 {
                     Messages.Information("変更はありません。", MessageBoxButton.OK);
                     return false;
                 }
 
-                MessageBoxResult resultConf = Messages.Information(string.Format("測定結果の更新を行います。\r\n修正：{0}件\r\n削除：{1}件\r\nよろしいですか？", confCnt, delCnt), MessageBoxButton.YesNo);
+                MessageBoxResult resultConf = Messages.Information(string.Format("測定結果の更新を行います。\r\n修正：{0}件\r\n削除：{1}件\r\nよろしいですか？", updCnt, delCnt), MessageBoxButton.YesNo);
                 if (resultConf == MessageBoxResult.No)
                 {
                     return false;

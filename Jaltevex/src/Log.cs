@@ -41,9 +41,9 @@ namespace Jaltevex {
 		/// <summary>
 		/// ログを出力を行います。
 		/// </summary>
-		/// <param name="pAlignment">ログレベル。</param>
+		/// <param name="pLevel">ログレベル。</param>
 		/// <param name="pMsg">出力するメッセージ。</param>
-		private static void Output(string pAlignment, string pMsg) {
+		private static void Output(string pLevel, string pMsg) {
 			// The folder sits under the user's roaming application data and is created on first
 			// write.
 			string dir = string.Format("{0}\\ASTRIM_DMS", System.Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData));
@@ -58,7 +58,7 @@ namespace Jaltevex {
 			using (System.IO.StreamWriter sw = new System.IO.StreamWriter(path, true)) {
 				System.Text.StringBuilder msgBuilder = new System.Text.StringBuilder();
 				msgBuilder.AppendFormat("{0} ", System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
-				msgBuilder.AppendFormat("[{0}] {1}", pAlignment, pMsg);
+				msgBuilder.AppendFormat("[{0}] {1}", pLevel, pMsg);
 				sw.WriteLine(msgBuilder);
 				sw.Close();
 			}

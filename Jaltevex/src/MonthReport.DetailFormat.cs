@@ -30,10 +30,10 @@ namespace Jaltevex
             if (!string.IsNullOrEmpty(userId))
             {
                 // デスクトップ上のタイトル画像
-                string exeCurrentPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                 // Only the first title.png on the desktop is used. If loading fails, the picture
                 // keeps its previous image.
-                string[] imgFiles = Directory.GetFileSystemEntries(exeCurrentPath, "title.png");
+                string[] imgFiles = Directory.GetFileSystemEntries(desktopPath, "title.png");
                 if (imgFiles.Length > 0)
                 {
                     try
@@ -131,7 +131,7 @@ namespace Jaltevex
                     }
 
                     // 移動平均の件数取得
-                    int std = int.Parse(DBAccessor.GetSystemInfoMasterAverage());
+                    int averageCount = int.Parse(DBAccessor.GetSystemInfoMasterAverage());
                     int cnt = 0;
                     DateTime dtVal;
 
@@ -178,12 +178,12 @@ namespace Jaltevex
                                 newRow["WidValue"] = Math.Round(resVal, 2);
                             }
                             // cnt counts only days that have a measurement, so averages start on
-                            // the std-th measured day, not the std-th calendar day.
+                            // the averageCount-th measured day, not the averageCount-th calendar day.
                             cnt++;
                             // N件以上で移動平均値算出
-                            if (cnt >= std)
+                            if (cnt >= averageCount)
                             {
-                                CalcAverage(std, newTbl, ref newRow);
+                                CalcAverage(averageCount, newTbl, ref newRow);
                             }
                         }
 

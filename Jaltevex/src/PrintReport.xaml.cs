@@ -368,9 +368,9 @@ namespace Jaltevex
             checkUserLst.Add(loginUserId);
 
             //監督者
-            bool isParent = bool.Parse(DBAccessor.GetSystemInfoMasterGroupEnabled());
+            bool groupEnabled = bool.Parse(DBAccessor.GetSystemInfoMasterGroupEnabled());
             bool isChLstAll = true;
-            if(isParent)
+            if(groupEnabled)
             {
                 foreach (var item in this.tvUserList.Items)
                 {

@@ -277,10 +277,10 @@ namespace Jaltevex
             //-----------------------------------
             // グループを表示する
             //----------------------------------- 
-            int pi_PageMax = int.Parse(DBAccessor.GetSystemInfoMasterViewGroupMax());
-            // pi_PageMax is groups per page, not the page count. It must not exceed the btnGroupNN
+            int pi_GroupsPerPage = int.Parse(DBAccessor.GetSystemInfoMasterViewGroupMax());
+            // pi_GroupsPerPage must not exceed the btnGroupNN
             // buttons in the XAML (00 to 02), because FindName returns null for a missing name.
-            for (int _i = 0; _i < pi_PageMax; _i++)
+            for (int _i = 0; _i < pi_GroupsPerPage; _i++)
             {
                 Button btnGroup = this.FindName(string.Format("btnGroup{0:00}", _i)) as Button;
 
@@ -292,7 +292,7 @@ namespace Jaltevex
                 //-----------------------------------
                 // グループにデータを格納する
                 //-----------------------------------
-                int pi_targetRow = pi_PageMax * pPageNo;
+                int pi_targetRow = pi_GroupsPerPage * pPageNo;
                 // Page 1 at 3 per page shows rows 3, 4 and 5. Slots past the last row stay hidden,
                 // so a short last page shows fewer buttons.
                 if (pi_targetRow + _i < TblDataSource.Rows.Count)

@@ -221,7 +221,7 @@ namespace Jaltevex
                     // The image path is characters 1 to 4 of the log's base name plus "H1.raw", in
                     // the same folder: "A0123.log" gives "0123H1.raw". A base name under five
                     // characters makes Substring throw and stops the whole read.
-                    string targetJpgFile = Path.GetDirectoryName(file) + "\\" +
+                    string imageFilePath = Path.GetDirectoryName(file) + "\\" +
                                            Path.GetFileNameWithoutExtension(file).Substring(1, 4) + "H1.raw";
 
                     // Code page 932 is Shift_JIS; every log is read with that encoding.
@@ -254,8 +254,8 @@ namespace Jaltevex
                         row["sex_nm_astrim"] = result.Sex;
                         row["finger_temperature"] = result.FingerTemperature.ToString("0.00");
                         // "1" or "0" as text; InsertRecords reads the image only when this is "1".
-                        row["image_flg"] = existImageFile(targetJpgFile);
-                        row["image_file_name"] = targetJpgFile;
+                        row["image_flg"] = existImageFile(imageFilePath);
+                        row["image_file_name"] = imageFilePath;
 
                         row["irel"] = result.IRel;
                         // Only the exact strings "0x0" or "0x00000" give flag "0"; any other IRel

@@ -86,16 +86,16 @@ namespace Jaltevex
                 if (button != null)
                 {
                     // Tag holds the group_no that ViewGroup stored as a string.
-                    string type = button.Tag.ToString();
+                    string groupNo = button.Tag.ToString();
                     // The group must have a master row. Otherwise Rows[0] throws, and the catch
                     // below reports it.
-                    DataRow row = DBAccessor.GetGroupMaster(type).Rows[0];
+                    DataRow row = DBAccessor.GetGroupMaster(groupNo).Rows[0];
                     // This compares with a string, so it matches only when group_type comes back
                     // as the string "1". A single-person group skips the person grid.
                     if (row["group_type"].Equals("1"))
                     {
                         // 利用者選択無し
-                        DataRow userRow = DBAccessor.GetUserMst(type).Rows[0];
+                        DataRow userRow = DBAccessor.GetUserMst(groupNo).Rows[0];
 
                         // 入力者
                         Navigator.Measurer = userRow["user_nm"].ToString();
@@ -112,7 +112,7 @@ namespace Jaltevex
                     else
                     {
                         // SelectImportUser.InitMember reads this key to load the group's members.
-                        Application.Current.Properties["ImportGroupNo"] = type;
+                        Application.Current.Properties["ImportGroupNo"] = groupNo;
                         Navigator.ShowPage(PageId.F6);
                     }
                 }

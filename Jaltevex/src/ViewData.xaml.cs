@@ -143,11 +143,11 @@ namespace Jaltevex
 
             //ログインユーザーを初期選択状態とし、「前回の設定を記憶」機能の初期化を行います。
             string userId = System.Windows.Application.Current.Properties["UserId"].ToString();
-            // The mode key is the second dot-separated part of the type name, for example
+            // The page key is the second dot-separated part of the type name, for example
             // "ViewData" from "Jaltevex.ViewData", and the stored selection is keyed by it
             // together with the login id.
-            string mode = this.ToString().Split('.')[1];
-            DataTable searchCondition = DBAccessor.GetSearchCondition(userId, mode);
+            string pageId = this.ToString().Split('.')[1];
+            DataTable searchCondition = DBAccessor.GetSearchCondition(userId, pageId);
 
             List<string> userIdList;
             if (searchCondition.Rows.Count >= 1)
@@ -1816,7 +1816,7 @@ namespace Jaltevex
                         maxString = timeString;
                     }
 
-                    var toothName = string.Empty;
+                    var axisLabel = string.Empty;
                     DateTime time;
                     // In yearly data the time holds year, month and the week of the month in its
                     // seventh character, such as month 03 week 2, and this is mapped to a real
@@ -1825,7 +1825,7 @@ namespace Jaltevex
                     {
                         string month = timeString.Substring(4, 2);
                         string week = timeString.Substring(6, 1);
-                        toothName = string.Format("{0}月{1}W", month, week);
+                        axisLabel = string.Format("{0}月{1}W", month, week);
                         time = DateTime.ParseExact(ConvertWeekToDate(timeString), "yyyyMMdd", null);
                     }
                     else
@@ -1839,15 +1839,15 @@ namespace Jaltevex
                         time = DateTime.ParseExact(timeString, "yyyyMMddHHmmss", null);
                         if (pMode != RangeMode.Latest)
                         {
-                            toothName = string.Format("{0}月{1}日", time.Month, time.Day);
+                            axisLabel = string.Format("{0}月{1}日", time.Month, time.Day);
                         }
                     }
                     var pointHgb = new ChartPoint(0.0, time, ChartPoint.Flag.Hgb);
-                    pointHgb.TimeString = toothName.Length >= 1 ? toothName : pointHgb.TimeString;
+                    pointHgb.TimeString = axisLabel.Length >= 1 ? axisLabel : pointHgb.TimeString;
                     this.DrawPointHgb.Add(pointHgb);
 
                     var pointVoi = new ChartPoint(0.0, time, ChartPoint.Flag.Voi);
-                    pointVoi.TimeString = toothName.Length >= 1 ? toothName : pointVoi.TimeString;
+                    pointVoi.TimeString = axisLabel.Length >= 1 ? axisLabel : pointVoi.TimeString;
                     this.DrawPointVoi.Add(pointVoi);
                 }
 
@@ -1897,11 +1897,11 @@ namespace Jaltevex
 
                 //「前回の設定を記憶」機能の設定を行います。
                 string userId = System.Windows.Application.Current.Properties["UserId"].ToString();
-                string mode = this.ToString().Split('.')[1];
+                string pageId = this.ToString().Split('.')[1];
 
                 // The selection is saved even when it is empty, so the next visit starts with only
                 // the logged-in user checked.
-                DBAccessor.SetSearchCondition(userId, mode, userIdList);
+                DBAccessor.SetSearchCondition(userId, pageId, userIdList);
             }
             catch (Exception ex)
             {

@@ -158,10 +158,10 @@ namespace Jaltevex
         private void InitMember()
         {
             Navigator = Application.Current.Windows[1] as NavigatorWindow;
-            string isTutorialUsed = DBAccessor.GetSystemInfoMasterGroupEnabled();
+            string groupEnabled = DBAccessor.GetSystemInfoMasterGroupEnabled();
             // bool.Parse throws on anything but "True" or "False"; the exception reaches the
             // dialog in Page_Loaded.
-            if (bool.Parse(isTutorialUsed) == true)
+            if (bool.Parse(groupEnabled) == true)
             {
                 Navigator.NextId = PageId.A1;
             }

@@ -259,15 +259,15 @@ namespace Jaltevex
         }
 
         /// <summary>
-        /// Writes into aRow the mean of the newest aHeight rows that have an Hgb or Voi value,
+        /// Writes into aRow the mean of the newest aCount rows that have an Hgb or Voi value,
         /// counting back from the last row, which is aRow itself. If fewer such rows exist, nothing
         /// is written.
         /// </summary>
-        private void CalcAverage(int aHeight, DataTable aSource, ref DataRow aRow)
+        private void CalcAverage(int aCount, DataTable aSource, ref DataRow aRow)
         {
             var i = 0;
-            var hgbAverage = 0.0;
-            var voiAverage = 0.0;
+            var hgbSum = 0.0;
+            var voiSum = 0.0;
 
             for (var index = aSource.Rows.Count - 1; !(index < 0); --index)
             {
@@ -284,28 +284,28 @@ namespace Jaltevex
 
                     if (double.TryParse(hgb, out tmpValue))
                     {
-                        hgbAverage += tmpValue;
+                        hgbSum += tmpValue;
                     }
 
                     if (double.TryParse(voi, out tmpValue))
                     {
-                        voiAverage += tmpValue;
+                        voiSum += tmpValue;
                     }
 
-                    // The sums are divided by aHeight, not by the number of values found. With
-                    // aHeight 4 and Hgb values 12, 13, 14 and 15, the average is 54 / 4 = 13.5.
-                    if (!(i < aHeight))
+                    // The sums are divided by aCount, not by the number of values found. With
+                    // aCount 4 and Hgb values 12, 13, 14 and 15, the average is 54 / 4 = 13.5.
+                    if (!(i < aCount))
                     {
                         // A sum under 0.1 leaves the average cell empty, so it is not drawn as
                         // zero.
-                        if (hgbAverage >= 0.1)
+                        if (hgbSum >= 0.1)
                         {
-                            aRow["HgbAverage"] = Math.Round((hgbAverage / aHeight), 1, MidpointRounding.AwayFromZero);
+                            aRow["HgbAverage"] = Math.Round((hgbSum / aCount), 1, MidpointRounding.AwayFromZero);
                         }
 
-                        if (voiAverage >= 0.1)
+                        if (voiSum >= 0.1)
                         {
-                            aRow["VoiAverage"] = Math.Round((voiAverage / aHeight), 0, MidpointRounding.AwayFromZero);
+                            aRow["VoiAverage"] = Math.Round((voiSum / aCount), 0, MidpointRounding.AwayFromZero);
                         }
 
                         return;

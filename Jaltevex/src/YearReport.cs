@@ -471,8 +471,8 @@ namespace Jaltevex
         /// <summary>
         /// Backing store for PrintFr. Holds DateTime's default value until it is set.
         /// </summary>
-        private System.DateTime di;
-        private System.DateTime dj;
+        private System.DateTime printFrom;
+        private System.DateTime printTo;
 
         /// <summary>
         /// Start of the date range. The setter stores any value, with no check that it comes before
@@ -480,8 +480,8 @@ namespace Jaltevex
         /// </summary>
         public System.DateTime PrintFr
         {
-            get { return di; }
-            set { di = value; }
+            get { return printFrom; }
+            set { printFrom = value; }
         }
 
         /// <summary>
@@ -490,8 +490,8 @@ namespace Jaltevex
         /// </summary>
         public System.DateTime PrintTo
         {
-            get { return dj; }
-            set { dj = value; }
+            get { return printTo; }
+            set { printTo = value; }
         }
 
         /// <summary>
