@@ -375,12 +375,11 @@ namespace Jaltevex
                 foreach (var item in this.tvUserList.Items)
                 {
                     //グループ
-                    object _item = item;
                     // Reset for each group so one group's unticked user does not clear another
                     // group's header.
                     isChLstAll = true;
 
-                    TreeViewItem parent = _item as TreeViewItem;
+                    TreeViewItem parent = item as TreeViewItem;
                     if (parent != null)
                     {
                         if (parent.HasItems)
@@ -393,9 +392,8 @@ namespace Jaltevex
                                 foreach (string checkUserString in checkUserLst)
                                 {
                                     // A user is only ever ticked here, never unticked.
-                                    string _checkUserString = checkUserString;
                                     // 利用者に選択済みユーザが存在するか
-                                    if (checkUser.Tag.ToString().Equals(_checkUserString))
+                                    if (checkUser.Tag.ToString().Equals(checkUserString))
                                     {
                                         // 存在する場合
                                         checkUser.IsChecked = true;
@@ -426,8 +424,7 @@ namespace Jaltevex
                     isChLstAll = true;
                     foreach (var item in this.tvUserList.Items)
                     {
-                        object _item = item;
-                        TreeViewItem parent = _item as TreeViewItem;
+                        TreeViewItem parent = item as TreeViewItem;
                         if (parent != null)
                         {
                             // The root is skipped by its Tag. It is compared through ToString
@@ -450,8 +447,7 @@ namespace Jaltevex
             {
                 foreach (var item in this.tvUserList.Items)
                 {
-                    object _item = item;
-                    TreeViewItem parent = _item as TreeViewItem;
+                    TreeViewItem parent = item as TreeViewItem;
                     if (parent != null)
                     {
                         // In ungrouped mode each user is a top-level item whose header box carries
@@ -462,9 +458,8 @@ namespace Jaltevex
                             JalsaraCheckBox checkUser = parent.Header as JalsaraCheckBox;
                             foreach (string checkUserString in checkUserLst)
                             {
-                                string _checkUserString = checkUserString;
                                 // 利用者に選択済みユーザが存在するか
-                                if (checkUser.Tag.ToString().Equals(_checkUserString))
+                                if (checkUser.Tag.ToString().Equals(checkUserString))
                                 {
                                     // 存在する場合
                                     checkUser.IsChecked = true;
@@ -627,7 +622,7 @@ namespace Jaltevex
         {
             if (this.dtpRangeFr.SelectedDate.HasValue)
             {
-                DateTime dtFrom = (DateTime)this.dtpRangeFr.SelectedDate.Value;
+                DateTime dtFrom = this.dtpRangeFr.SelectedDate.Value;
                 // The end is one day before the same day next month or next year. If that day does
                 // not exist, AddMonths and AddYears use the last day of the month. For example, a
                 // start on the 15th gives an end on the 14th of the next month.
@@ -664,8 +659,7 @@ namespace Jaltevex
                 foreach (var itemUp in this.tvUserList.Items)
                 {
                     //グループ情報を取得
-                    object _itemUp = itemUp;
-                    TreeViewItem parent = _itemUp as TreeViewItem;
+                    TreeViewItem parent = itemUp as TreeViewItem;
                     if (parent != null)
                     {
                         if (parent.HasItems)
@@ -689,8 +683,7 @@ namespace Jaltevex
                 //ユーザ一覧取得
                 foreach (var itemUp in this.tvUserList.Items)
                 {
-                    object _itemUp = itemUp;
-                    TreeViewItem parent = _itemUp as TreeViewItem;
+                    TreeViewItem parent = itemUp as TreeViewItem;
                     if (parent != null)
                     {
                         // The "全て" item is skipped so its box is never taken as a user.

@@ -98,14 +98,12 @@ namespace Jaltevex {
 					// ★★★★★★★★★★★★★★★★★★★★
 					// データ受信待ちのコメントを更新
 					// ★★★★★★★★★★★★★★★★★★★★
-					string dotuc = "";
-					// The waiting label cycles one to nine dots: PadRight(n) on an empty string
-					// gives n dots, and the counter wraps back to 1 once it reaches 10. It starts
-					// at 0, so the first tick shows no dots.
+					// The waiting label cycles one to nine dots: the counter wraps back to 1 once
+					// it reaches 10. It starts at 0, so the first tick shows no dots.
 					if (this.TimerCounter >= 10) {
 						TimerCounter = 1;
 					}
-					lblWaiting.Content = string.Format("データ待受中{0}", dotuc.PadRight(TimerCounter++, '.'));
+					lblWaiting.Content = string.Format("データ待受中{0}", new string('.', TimerCounter++));
 					TimerExecuting = false;
 				}
 

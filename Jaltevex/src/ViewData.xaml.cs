@@ -170,9 +170,8 @@ namespace Jaltevex
             {
                 foreach (Object subTreeViewItem in tvUserList.Items)
                 {
-                    var tmp = subTreeViewItem;
                     isAllFlag = true;
-                    var item = tmp as TreeViewItem;
+                    var item = subTreeViewItem as TreeViewItem;
 
                     if (item != null)
                     {
@@ -208,8 +207,7 @@ namespace Jaltevex
                     isAllFlag = true;
                     foreach (Object subTreeViewItem in tvUserList.Items)
                     {
-                        var tmp = subTreeViewItem;
-                        var item = tmp as TreeViewItem;
+                        var item = subTreeViewItem as TreeViewItem;
                         if (item != null)
                         {
                             if (!item.Tag.ToString().Equals("-1"))
@@ -228,8 +226,7 @@ namespace Jaltevex
             {
                 foreach (Object subTreeViewItem in tvUserList.Items)
                 {
-                    var tmp = subTreeViewItem;
-                    var item = tmp as TreeViewItem;
+                    var item = subTreeViewItem as TreeViewItem;
 
                     if (item != null)
                     {
@@ -1497,8 +1494,7 @@ namespace Jaltevex
                 // 表示対象者リストの支店名を全て取得しループ
                 foreach (Object subTreeViewItem in this.tvUserList.Items)
                 {
-                    var tmp = subTreeViewItem;
-                    var item = tmp as TreeViewItem;
+                    var item = subTreeViewItem as TreeViewItem;
 
                     if (item != null)
                     {
@@ -1508,7 +1504,7 @@ namespace Jaltevex
                             foreach (JalsaraCheckBox childCheckBox in item.Items)
                             {
                                 // 支店配下のユーザーにチェックが入っている場合
-                                if (((CheckBox)childCheckBox).IsChecked.Value == true)
+                                if (childCheckBox.IsChecked.Value == true)
                                 {
                                     // 表示対象者リストに追加
                                     result.Add(childCheckBox.Tag.ToString());
@@ -1524,8 +1520,7 @@ namespace Jaltevex
                 // 表示対象者リストを全て取得しループ
                 foreach (Object subTreeViewItem in this.tvUserList.Items)
                 {
-                    var tmp = subTreeViewItem;
-                    var item = tmp as TreeViewItem;
+                    var item = subTreeViewItem as TreeViewItem;
 
                     if (item != null)
                     {

@@ -176,8 +176,8 @@ namespace Jaltevex
             TblDataSource = DBAccessor.GetResult(userId, "00000000", "99999999", 50);
 
             // 軸の最小、最大
-            ((NumericAxis)VoiAxisY).Minimum = 0;
-            ((NumericAxis)VoiAxisY).Maximum = 140;
+            VoiAxisY.Minimum = 0;
+            VoiAxisY.Maximum = 140;
             
             // グラフの初期化
             InitializeChart();
@@ -292,7 +292,7 @@ namespace Jaltevex
 
             // hgb
             // データリストを適用
-            ((DataPointSeries)HgbValue).ItemsSource = ChartTableHgb;
+            HgbValue.ItemsSource = ChartTableHgb;
             // voi
             VoiValue.ItemsSource = ChartTableVoi;
 
@@ -304,12 +304,12 @@ namespace Jaltevex
             // toDate.
             scalePointList.Add(new ChartPoint(10, fromDate, 1));
             scalePointList.Add(new ChartPoint(10, toDate, 0));
-            ((DataPointSeries)HgbScale10).ItemsSource = scalePointList;
+            HgbScale10.ItemsSource = scalePointList;
 
             scalePointList = new ObservableCollection<ChartPoint>();
             scalePointList.Add(new ChartPoint(14, fromDate, 1));
             scalePointList.Add(new ChartPoint(14, toDate, 0));
-            ((DataPointSeries)HgbScale14).ItemsSource = scalePointList;
+            HgbScale14.ItemsSource = scalePointList;
 
             // 基準値
             string userId = Application.Current.Properties["UserId"].ToString();
@@ -334,11 +334,11 @@ namespace Jaltevex
                 scalePointList = new ObservableCollection<ChartPoint>();
                 scalePointList.Add(new ChartPoint(hgb, fromDate, 1));
                 scalePointList.Add(new ChartPoint(hgb, toDate, 0));
-                ((DataPointSeries)HgbBaseLine).ItemsSource = scalePointList;
+                HgbBaseLine.ItemsSource = scalePointList;
             }
             else
             {
-                ((Series)HgbBaseLine).LegendItems.Clear();
+                HgbBaseLine.LegendItems.Clear();
             }
 
             // X軸調整
@@ -358,11 +358,11 @@ namespace Jaltevex
                 scalePointList = new ObservableCollection<ChartPoint>();
                 scalePointList.Add(new ChartPoint(voi, fromDate, 1));
                 scalePointList.Add(new ChartPoint(voi, toDate, 0));
-                ((DataPointSeries)VoiBaseLine).ItemsSource = scalePointList;
+                VoiBaseLine.ItemsSource = scalePointList;
             }
             else
             {
-                ((Series)VoiBaseLine).LegendItems.Clear();
+                VoiBaseLine.LegendItems.Clear();
             }
 
             // 平均の取得
@@ -460,8 +460,8 @@ namespace Jaltevex
                 }
 
                 // データリストを適用
-                ((DataPointSeries)HgbAverage).ItemsSource = averageNumberList;
-                ((DataPointSeries)VoiAverage).ItemsSource = averageNumberList2;
+                HgbAverage.ItemsSource = averageNumberList;
+                VoiAverage.ItemsSource = averageNumberList2;
             }
         }
 
