@@ -251,8 +251,8 @@ namespace Jaltevex
                 var deltaWidth = this.ActualWidth - 780 - 12;
                 var deltaHeight = this.ActualHeight - 368 - 44;
 
-                this.grdUserList.Width = Math.Max(540 + deltaWidth, 0);
-                this.grdUserList.Height = Math.Max(330 + deltaHeight, 0);
+                this.grdUserList.Width = Math.Max(GridWidth + deltaWidth, 0);
+                this.grdUserList.Height = Math.Max(GridHeight + deltaHeight, 0);
             }
             catch (Exception ex)
             {

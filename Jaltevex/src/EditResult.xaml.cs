@@ -314,7 +314,7 @@ namespace Jaltevex
                 // Growth measured against a base page height of 412. For example, ActualHeight 512
                 // gives 100: the tree becomes 400, grdResult 340 and grdList 260. A smaller page
                 // gives a negative value, and Math.Max stops the heights at 0.
-                double extensionRate = ActualHeight - 412;
+                double extensionRate = ActualHeight - Const.PageHeight;
 
                 tvUserList.Height = Math.Max(Const_TreeHeight + extensionRate, 0);
                 // For example, ActualWidth 1005 gives 800 for the condition and result grids, and

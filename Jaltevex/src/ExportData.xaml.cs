@@ -196,7 +196,7 @@ namespace Jaltevex
                 // The tree keeps its base height of 300 at a page height of 412 and grows or
                 // shrinks one for one. For example, a page height of 512 gives 400 and 300 gives
                 // 188. Math.Max keeps the height from going below 0.
-                var appendix = (this.ActualHeight - 412);
+                var appendix = (this.ActualHeight - Const.PageHeight);
                 this.tvUserList.Height = Math.Max(Const_TreeHeight + appendix, 0);
             }
             catch (Exception ex) {
@@ -394,7 +394,7 @@ namespace Jaltevex
                 strTo = dtpRangeTo.SelectedDate.Value.ToString("yyyyMMdd");
             }
 
-            var dt = DBAccessor.GetResult(lst.ToArray(), strFr.Substring(0, 8), strTo.Substring(0, 8), 0);
+            var dt = DBAccessor.GetResult(lst.ToArray(), strFr.Substring(0, 8), strTo.Substring(0, 8), DataType.ALL);
 
             // アイレル低信頼性列を追加
             dt.Columns.Add("irel_message");

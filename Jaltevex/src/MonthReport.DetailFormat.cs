@@ -58,7 +58,7 @@ namespace Jaltevex
                     strFr = this.PrintFr.ToString("yyyyMMdd");
                     strTo = this.PrintTo.ToString("yyyyMMdd");
                     // 実績情報を取得
-                    DataTable dt = DBAccessor.GetResultDaily(userId, strFr, strTo, 0);
+                    DataTable dt = DBAccessor.GetResultDaily(userId, strFr, strTo, DataType.ALL);
                     // ユーザIDより性別コード取得
                     DataRow dr = dt.Rows[0];
                     // 氏名
@@ -296,7 +296,7 @@ namespace Jaltevex
         private void ClearHyoLbl()
         {
             // Covers label suffixes 01 to 60, the most days one page holds.
-            for (int i = 1; i < 61; i++)
+            for (int i = 1; i <= MaxRecords; i++)
             {
                 (Detail.Controls[string.Format("lblHgb{0:00}", i)] as Label).Text = "";
                 (Detail.Controls[string.Format("lblVoi{0:00}", i)] as Label).Text = "";

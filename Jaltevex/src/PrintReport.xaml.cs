@@ -301,7 +301,7 @@ namespace Jaltevex
 
                 // The tree grows and shrinks one-for-one with the page height, never below zero.
                 // For example, ActualHeight 500 gives diff 88 and a tree height of 388.
-                double diff = this.ActualHeight - 412;
+                double diff = this.ActualHeight - Const.PageHeight;
                 this.tvUserList.Height = Math.Max(Const_TreeHeight + diff,0);
             }
             catch (Exception exp)

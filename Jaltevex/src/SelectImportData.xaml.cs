@@ -115,8 +115,8 @@ namespace Jaltevex
 
                 // The grid grows or shrinks by the same amount the page differs from 792 x 412. A
                 // page 892 wide gives a grid 660 + 100 = 760 wide.
-                double widthDif = this.ActualWidth - 792;
-                double heightDif = this.ActualHeight - 412;
+                double widthDif = this.ActualWidth - Const.PageWidth;
+                double heightDif = this.ActualHeight - Const.PageHeight;
 
                 // WPF rejects a negative Width or Height, so a page smaller than the base size
                 // clamps the grid to 0.

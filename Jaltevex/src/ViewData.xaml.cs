@@ -353,8 +353,8 @@ namespace Jaltevex
                     return;
 
                 // 元々のサイズとの差 (絶対値なのでmax(work,0)しています)
-                double workWidthDiff = this.ActualWidth - 792;
-                double workHeightDiff = this.ActualHeight - 412;
+                double workWidthDiff = this.ActualWidth - Const.PageWidth;
+                double workHeightDiff = this.ActualHeight - Const.PageHeight;
 
                 // グリッドのサイズを変更する
                 grdList.Width = Math.Max(Const_GridWidth + workWidthDiff, 0);
@@ -708,7 +708,7 @@ namespace Jaltevex
 
             foreach (var userId in userIdList)
             {
-                DataTable resultDataTable = DBAccessor.GetResultWeekly(userId, from, to, 0);
+                DataTable resultDataTable = DBAccessor.GetResultWeekly(userId, from, to, DataType.ALL);
                 if (resultDataTable.Rows.Count >= 1)
                 {
                     Chart chtHgb = new Chart();
@@ -929,7 +929,7 @@ namespace Jaltevex
             {
 
                 DataTable resultDataTable = new DataTable();
-                resultDataTable = DBAccessor.GetResultDaily(userId, from, to, 0);
+                resultDataTable = DBAccessor.GetResultDaily(userId, from, to, DataType.ALL);
 
                 if (resultDataTable.Rows.Count >= 1)
                 {
@@ -1446,7 +1446,7 @@ namespace Jaltevex
 
                     fromDate = from.ToString("yyyyMMdd");
                     toDate = this.BaseDate.ToString("yyyyMMdd");
-                    count = 0;
+                    count = DataType.ALL;
                 }
                 else
                 {
@@ -1454,7 +1454,7 @@ namespace Jaltevex
                     toDate = "99999999";
                     // The "all" option passes 0 as the row limit, while Latest passes 50 for each
                     // user.
-                    count = mode == RangeMode.Latest ? 50 : 0;
+                    count = mode == RangeMode.Latest ? 50 : DataType.ALL;
                 }
 
                 foreach (var userId in userIdList)

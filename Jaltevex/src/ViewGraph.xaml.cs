@@ -260,10 +260,8 @@ namespace Jaltevex
                 }
                 
                 //描画用データ作成
-                ChartTableHgb.Add(new ChartPoint(0, measureDateTime, 1));
-                // The third ChartPoint argument is 1 for every hgb point and 0 for every voi
-                // point.
-                ChartTableVoi.Add(new ChartPoint(0, measureDateTime, 0));
+                ChartTableHgb.Add(new ChartPoint(0, measureDateTime, ChartPoint.Flag.Hgb));
+                ChartTableVoi.Add(new ChartPoint(0, measureDateTime, ChartPoint.Flag.Voi));
             }
 
             // With no rows the min/max strings keep their 14-digit start values, which are not
@@ -404,7 +402,7 @@ namespace Jaltevex
                                     // Rounded to one decimal for display.
                                     sum = Math.Round(sum / average, 1);
 
-                                    ChartPoint chartPoint = new ChartPoint(sum, measureDateTime, 1);
+                                    ChartPoint chartPoint = new ChartPoint(sum, measureDateTime, ChartPoint.Flag.Hgb);
                                     averageNumberList.Add(chartPoint);
                                     break;
                                 }
@@ -446,7 +444,7 @@ namespace Jaltevex
                                 if (countAvg >= average)
                                 {
                                     sum = Math.Round(sum / average, 1);
-                                    ChartPoint chartPoint = new ChartPoint(sum, measureDateTime, 0);
+                                    ChartPoint chartPoint = new ChartPoint(sum, measureDateTime, ChartPoint.Flag.Voi);
                                     averageNumberList2.Add(chartPoint);
                                     break;
                                 }

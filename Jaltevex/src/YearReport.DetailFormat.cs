@@ -46,7 +46,7 @@ namespace Jaltevex
                 // データベースから週次の結果を検索して取得
                 fr = this.PrintFr.ToString("yyyyMMdd");
                 to = this.PrintTo.ToString("yyyyMMdd");
-                var sources = DBAccessor.GetResultWeekly(userId, fr, to, 0);
+                var sources = DBAccessor.GetResultWeekly(userId, fr, to, DataType.ALL);
                 // Needs at least one weekly row, because the user's name and ID are read from the
                 // first row.
                 var first = sources.Rows[0];
