@@ -254,7 +254,7 @@ namespace Jalsara.Infrastructure.UI
         /// <summary>
         /// 現在選択されてるセルを選択する
         /// </summary>
-        public void MoveToCurrenCell()
+        public void MoveToCurrentCell()
         {
             // 現在のセルの情報を取得
             var cell = this.CurrentCell;
@@ -450,14 +450,13 @@ namespace Jalsara.Infrastructure.UI
         {
             // Takes the first TextBox found depth-first under the cell content; returns null when
             // the content has not been generated.
-            FrameworkElement peObj = Columns[col].GetCellContent(GetRow(row));
-            if (peObj == null)
+            FrameworkElement cellContent = Columns[col].GetCellContent(GetRow(row));
+            if (cellContent == null)
             {
                 return null;
             }
             // 小要素のTextBoxを取得する
-            TextBox editBox = GetElement<TextBox>(peObj);
-            return editBox;
+            return GetElement<TextBox>(cellContent);
         }
         /// <summary>
         /// 親要素から子要素を取得する
@@ -480,7 +479,7 @@ namespace Jalsara.Infrastructure.UI
             int count = VisualTreeHelper.GetChildrenCount(reference);
             for (int i = 0; i < count; i++)
             {
-                returnObj = (DependencyObject)GetChildElement<T>(reference, i);
+                returnObj = GetChildElement<T>(reference, i);
                 if (returnObj != null)
                 {
                     break;
@@ -517,7 +516,7 @@ namespace Jalsara.Infrastructure.UI
             for (int i = 0; i < count; i++)
             {
                 // 引数のChild要素が検索対象かどうかの判定を行う
-                returnObj = (DependencyObject)GetChildElement<T>(child, i);
+                returnObj = GetChildElement<T>(child, i);
                 if (returnObj != null)
                 {
                     break;
@@ -723,8 +722,7 @@ namespace Jalsara.Infrastructure.UI
                 return null;
             }
 
-            DataGridCell cell = cellData.Parent as DataGridCell;
-            return cell;
+            return cellData.Parent as DataGridCell;
         }
 
         public DataGridCell GetCell(DataGridRow row, int col)
@@ -734,8 +732,7 @@ namespace Jalsara.Infrastructure.UI
                 return null;
             }
 
-            DataGridCell cell = (DataGridCell)Columns[col].GetCellContent(row).Parent;
-            return cell;
+            return (DataGridCell)Columns[col].GetCellContent(row).Parent;
         }
 
         public string GetCellValue1(int row, int col)
@@ -883,22 +880,22 @@ namespace Jalsara.Infrastructure.UI
 
             foreach (string s in confs)
             {
-                var header = new DataGridTextColumn();
-                header.Header = s.Split(':')[0];
-                double visible = double.Parse(s.Split(':')[1]);
-                if (visible == 0)
+                var column = new DataGridTextColumn();
+                column.Header = s.Split(':')[0];
+                double width = double.Parse(s.Split(':')[1]);
+                if (width == 0)
                 {
-                    header.Visibility = System.Windows.Visibility.Hidden;
+                    column.Visibility = System.Windows.Visibility.Hidden;
                 }
                 else
                 {
-                    header.Width = new DataGridLength(double.Parse(s.Split(':')[1]));
+                    column.Width = new DataGridLength(width);
                 }
                 // Each column header gets its own style that centres the header content.
                 Style headerStyle = new Style();
                 headerStyle.Setters.Add(new Setter(HorizontalContentAlignmentProperty, HorizontalAlignment.Center));
-                header.HeaderStyle = headerStyle;
-                Columns.Add(header);
+                column.HeaderStyle = headerStyle;
+                Columns.Add(column);
             }
         }
 

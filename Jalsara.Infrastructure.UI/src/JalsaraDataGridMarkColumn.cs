@@ -170,25 +170,24 @@ namespace Jalsara.Infrastructure.UI
         /// </summary>
         public JalsaraDataGridMarkColumn()
         {
-            var DataTemplate = new DataTemplate();
-            var TextBoxFactory = new FrameworkElementFactory();
-            var Binding = new Binding("Val");
-            Binding.Source = this;
+            var template = new DataTemplate();
+            var valBinding = new Binding("Val");
+            valBinding.Source = this;
 
-            TextBoxFactory = new FrameworkElementFactory(typeof(TextBox));
-            TextBoxFactory.SetValue(TextBox.StyleProperty, null);
+            var textBoxFactory = new FrameworkElementFactory(typeof(TextBox));
+            textBoxFactory.SetValue(TextBox.StyleProperty, null);
             // The transparent background and border make the box look like plain cell text.
-            TextBoxFactory.SetValue(TextBox.BackgroundProperty, Brushes.Transparent);
-            TextBoxFactory.SetValue(TextBox.BorderBrushProperty, Brushes.Transparent);
+            textBoxFactory.SetValue(TextBox.BackgroundProperty, Brushes.Transparent);
+            textBoxFactory.SetValue(TextBox.BorderBrushProperty, Brushes.Transparent);
             // Read-only, so typing can't change the mark and a click is the only way it toggles.
-            TextBoxFactory.SetValue(TextBox.IsReadOnlyProperty, true);
-            TextBoxFactory.SetBinding(TextBox.TextProperty, Binding);
+            textBoxFactory.SetValue(TextBox.IsReadOnlyProperty, true);
+            textBoxFactory.SetBinding(TextBox.TextProperty, valBinding);
             // This is the preview (tunneling) event, so the column sees the press before the
             // TextBox does. OnClick never marks it handled, so the TextBox still receives it.
-            TextBoxFactory.AddHandler(TextBox.PreviewMouseLeftButtonDownEvent, new MouseButtonEventHandler(OnClick));
-            DataTemplate.VisualTree = TextBoxFactory;
+            textBoxFactory.AddHandler(TextBox.PreviewMouseLeftButtonDownEvent, new MouseButtonEventHandler(OnClick));
+            template.VisualTree = textBoxFactory;
 
-            this.CellTemplate = DataTemplate;
+            this.CellTemplate = template;
         }
 
         /// <summary>
@@ -227,7 +226,7 @@ namespace Jalsara.Infrastructure.UI
         /// </summary>
         public static readonly DependencyProperty StringValueProperty
             = DependencyProperty.Register("StringValue", typeof(string), typeof(JalsaraDataGridMarkColumn), 
-             new FrameworkPropertyMetadata(string.Empty, new PropertyChangedCallback(SetStringValue)));
+             new FrameworkPropertyMetadata(string.Empty, new PropertyChangedCallback(OnStringValueChanged)));
 
         /// <summary>
         /// DP　stringValue
@@ -245,7 +244,7 @@ namespace Jalsara.Infrastructure.UI
         /// </summary>
         public static readonly DependencyProperty boolValueProperty
             = DependencyProperty.Register("boolValue", typeof(bool), typeof(JalsaraDataGridMarkColumn),
-             new FrameworkPropertyMetadata(false, new PropertyChangedCallback(SetBoolValue)));
+             new FrameworkPropertyMetadata(false, new PropertyChangedCallback(OnBoolValueChanged)));
 
         /// <summary>
         /// DP　boolValue
@@ -256,7 +255,7 @@ namespace Jalsara.Infrastructure.UI
             set { this.SetValue(boolValueProperty, value); }
         }
 
-        private static void SetBoolValue(DependencyObject obj, DependencyPropertyChangedEventArgs e)
+        private static void OnBoolValueChanged(DependencyObject obj, DependencyPropertyChangedEventArgs e)
         {
             var col = obj as JalsaraDataGridMarkColumn;
             if (col == null || e.NewValue == null) return;
@@ -271,7 +270,7 @@ namespace Jalsara.Infrastructure.UI
         }
 
 
-        private static void SetStringValue(DependencyObject obj, DependencyPropertyChangedEventArgs e)
+        private static void OnStringValueChanged(DependencyObject obj, DependencyPropertyChangedEventArgs e)
         {
             var col = obj as JalsaraDataGridMarkColumn;
             if (col == null || e.NewValue == null) return;
@@ -310,7 +309,7 @@ namespace Jalsara.Infrastructure.UI
                 handler(this, e);
             }
 
-            // Flipping boolValue runs SetBoolValue, which brings StringValue and Val into line
+            // Flipping boolValue runs OnBoolValueChanged, which brings StringValue and Val into line
             // with it.
             if (this.boolValue) this.boolValue = false;
             else this.boolValue = true;

@@ -165,13 +165,13 @@ namespace Jalsara.Infrastructure.UI {
             Binding textAlignmentBind = new Binding("TextAlignment") { Source = this };
 
             // 編集不可スタイル
-            Style editableStyle = new Style(typeof(TextBlock));
-            editableStyle.Setters.Add(new Setter(TextBlock.TextAlignmentProperty, textAlignmentBind));
-            editableStyle.Setters.Add(new Setter(TextBlock.VerticalAlignmentProperty, VerticalAlignment.Center));
+            Style elementStyle = new Style(typeof(TextBlock));
+            elementStyle.Setters.Add(new Setter(TextBlock.TextAlignmentProperty, textAlignmentBind));
+            elementStyle.Setters.Add(new Setter(TextBlock.VerticalAlignmentProperty, VerticalAlignment.Center));
             // The display TextBlock starts disabled. GenerateEditingElement reads this IsEnabled
             // value to choose which element to return.
-            editableStyle.Setters.Add(new Setter(TextBlock.IsEnabledProperty, false));
-            editableStyle.Setters.Add(new EventSetter { Event = TextBlock.PreviewMouseLeftButtonDownEvent, Handler = new MouseButtonEventHandler(OnClick) });
+            elementStyle.Setters.Add(new Setter(TextBlock.IsEnabledProperty, false));
+            elementStyle.Setters.Add(new EventSetter { Event = TextBlock.PreviewMouseLeftButtonDownEvent, Handler = new MouseButtonEventHandler(OnClick) });
 
             // 編集可スタイル
             Style editingStyle = new Style(typeof(TextBox));
@@ -192,7 +192,7 @@ namespace Jalsara.Infrastructure.UI {
             editingStyle.Setters.Add(new EventSetter { Event = TextBox.LostFocusEvent, Handler = new RoutedEventHandler(OnLostFocus) });
 
             // スタイルを設定する
-            ElementStyle = editableStyle;
+            ElementStyle = elementStyle;
             // DataGrid applies ElementStyle to the display TextBlock and EditingElementStyle to
             // the edit TextBox of each cell.
             EditingElementStyle = editingStyle;
@@ -305,13 +305,13 @@ namespace Jalsara.Infrastructure.UI {
             // The path is resolved against the row item, so a field of each row decides whether
             // that row's display element is enabled.
             var readOnlyBind = new Binding((string)e.NewValue);
-            Style editableStyle = new Style(typeof(TextBlock));
+            Style elementStyle = new Style(typeof(TextBlock));
             if (column != null) {
                 // PropertyChanged makes any write back to the row field happen at once rather than
                 // on focus loss.
                 readOnlyBind.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.PropertyChanged;
-                editableStyle.Setters.Add(new Setter(TextBlock.IsEnabledProperty, readOnlyBind));
-                column.ElementStyle = editableStyle;
+                elementStyle.Setters.Add(new Setter(TextBlock.IsEnabledProperty, readOnlyBind));
+                column.ElementStyle = elementStyle;
             }
 
         }

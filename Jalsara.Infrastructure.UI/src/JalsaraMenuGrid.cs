@@ -14,7 +14,7 @@ namespace Jalsara.Infrastructure.UI
 
         Grid grid;
 
-        static readonly int ROW_MAX_COUNT = 3;
+        static readonly int COLUMN_COUNT = 3;
         static readonly int MIN_WIDTH = 600;
 
         int posColumn;
@@ -46,7 +46,7 @@ namespace Jalsara.Infrastructure.UI
 
         private void CreateColumnDefinitions()
         {
-            for (int i = 0; i < ROW_MAX_COUNT; i++)
+            for (int i = 0; i < COLUMN_COUNT; i++)
             {
                 var columnDefinition = new ColumnDefinition();
                 columnDefinition.Width = new GridLength(1, GridUnitType.Star);
@@ -60,7 +60,7 @@ namespace Jalsara.Infrastructure.UI
         {
             // posColumn starts at 0, so the first Add creates the first row; e.g. the fourth
             // element goes to row 1, column 0.
-            if ((posColumn % ROW_MAX_COUNT == 0))
+            if ((posColumn % COLUMN_COUNT == 0))
             {
                 AddRow();
                 posColumn = 0;

@@ -44,11 +44,11 @@ namespace Jalsara.Infrastructure.UI
 
         {
 
-            JalsaraTextBoxBase nText = obj as JalsaraTextBoxBase;
+            JalsaraTextBoxBase textBox = obj as JalsaraTextBoxBase;
 
             // Every change rebuilds the regex. The default "" matches any text, so validation is
             // only active once a non-empty pattern is set.
-            nText.regex = new Regex(nText.JalsaraRegex);
+            textBox.regex = new Regex(textBox.JalsaraRegex);
 
         }
 
@@ -203,16 +203,9 @@ namespace Jalsara.Infrastructure.UI
                     return;
                 }
 
-                var element = this as UIElement;
-
-
-
-                if (element != null)
-                {
-                    bool shift = (e.KeyboardDevice.Modifiers & ModifierKeys.Shift) != 0;
-                    var dir = shift ? FocusNavigationDirection.Previous : FocusNavigationDirection.Next;
-                    element.MoveFocus(new TraversalRequest(dir));
-                }
+                bool shift = (e.KeyboardDevice.Modifiers & ModifierKeys.Shift) != 0;
+                var dir = shift ? FocusNavigationDirection.Previous : FocusNavigationDirection.Next;
+                this.MoveFocus(new TraversalRequest(dir));
             }
 
 

@@ -40,8 +40,8 @@ namespace Jalsara.Infrastructure.UI
                 return;
             }
             // 文字を数値型にパースしてみる
-            int pasedValue;
-            if (!string.IsNullOrEmpty(this.Text) && int.TryParse(this.Text, out pasedValue))
+            int parsedValue;
+            if (!string.IsNullOrEmpty(this.Text) && int.TryParse(this.Text, out parsedValue))
             {
                 // 所得した入力された文字の長さにより処理を振り分ける
                 string ymd;

@@ -55,91 +55,91 @@ namespace Jalsara.Infrastructure.UI
         /// </summary>
         private static void OnTextInputTypeChanged(DependencyObject obj, DependencyPropertyChangedEventArgs e)
         {
-            var data = obj as JalsaraTextBoxGridColumn;
+            var textBox = obj as JalsaraTextBoxGridColumn;
 
             // Ignores any owner other than this class, since only it has a pattern field to set.
-            if (data == null) return;
+            if (textBox == null) return;
 
-            UIEnum.InputType v = (UIEnum.InputType)e.NewValue;
+            UIEnum.InputType inputType = (UIEnum.InputType)e.NewValue;
 
-            switch (v)
+            switch (inputType)
             {
                 case UIEnum.InputType.All:
                     // All, the default branch and FullHiragana all prefer native full-width entry
                     // with the IME left active.
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.FullShape);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
-                    data.pattern = null;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.FullShape);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
+                    textBox.pattern = null;
                      break;
 
                 case UIEnum.InputType.Telephone:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
                     // Numeric and alphanumeric kinds suspend the IME so typed keys go straight in
                     // as half-width characters.
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
-                    data.pattern = UIConstant.PatternTelephone;
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
+                    textBox.pattern = UIConstant.PatternTelephone;
                     break;
 
                 case UIEnum.InputType.HalfNumeric:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
-                    data.pattern = UIConstant.PatternHalfNumeric;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
+                    textBox.pattern = UIConstant.PatternHalfNumeric;
                     break;
 
                 case UIEnum.InputType.HalfNumericAndMark:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
-                    data.pattern = UIConstant.PatternHalfNumericAndMark;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
+                    textBox.pattern = UIConstant.PatternHalfNumericAndMark;
                     break;
 
                 case UIEnum.InputType.HalfAlphabetNumeric:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
-                    data.pattern = UIConstant.PatternHalfAlphabetNumeric;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
+                    textBox.pattern = UIConstant.PatternHalfAlphabetNumeric;
                     break;
 
                 case UIEnum.InputType.HalfAlphabetNumericAndHyphen:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
-                    data.pattern = UIConstant.PatternHalfAlphabetNumericAndHyphen;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, true);
+                    textBox.pattern = UIConstant.PatternHalfAlphabetNumericAndHyphen;
                     break;
 
                 case UIEnum.InputType.HalfKatakana:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.Katakana);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
-                    data.pattern = UIConstant.PatternHalfKatakana;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.Katakana);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
+                    textBox.pattern = UIConstant.PatternHalfKatakana;
                     break;
 
                 case UIEnum.InputType.FullKatakana:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Katakana | ImeConversionModeValues.FullShape);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
-                    data.pattern = UIConstant.PatternFullKataKana;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Katakana | ImeConversionModeValues.FullShape);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
+                    textBox.pattern = UIConstant.PatternFullKataKana;
                     break;
 
                 case UIEnum.InputType.FullHiragana:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.FullShape);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
-                    data.pattern = UIConstant.PatternFullHiragana;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.FullShape);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
+                    textBox.pattern = UIConstant.PatternFullHiragana;
                     break;
 
                 case UIEnum.InputType.HalfAlphabetNumericAndMark:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
                     // Unlike the other half-width kinds, this one and ExcelCell leave the IME
                     // active while still preferring alphanumeric mode.
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
-                    data.pattern = UIConstant.PatternHalfAlphabetNumericAndMark;
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
+                    textBox.pattern = UIConstant.PatternHalfAlphabetNumericAndMark;
                     break;
 
                 case UIEnum.InputType.ExcelCell:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
-                    data.pattern = UIConstant.PatternExcelCell;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Alphanumeric);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
+                    textBox.pattern = UIConstant.PatternExcelCell;
                     break;
 
                 default:
-                    data.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.FullShape);
-                    data.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
-                    data.pattern = null;
+                    textBox.SetValue(InputMethod.PreferredImeConversionModeProperty, ImeConversionModeValues.Native | ImeConversionModeValues.FullShape);
+                    textBox.SetValue(InputMethod.IsInputMethodSuspendedProperty, false);
+                    textBox.pattern = null;
                     break;
             }
         }

@@ -79,20 +79,20 @@ namespace Jalsara.Infrastructure.UI
         protected void CreateDefaultItems()
         {
             // デフォルトのコンテキストメニュー項目
-            var defaultMenuItem1 = new SpellCheckMenuItem();
-            defaultMenuItem1.Header = "切り取り";
-            defaultMenuItem1.Command = ApplicationCommands.Cut;
-            this.defaultItems.Add(defaultMenuItem1);
+            var cutMenuItem = new SpellCheckMenuItem();
+            cutMenuItem.Header = "切り取り";
+            cutMenuItem.Command = ApplicationCommands.Cut;
+            this.defaultItems.Add(cutMenuItem);
 
-            var defaultMenuItem = new SpellCheckMenuItem();
-            defaultMenuItem.Header = "コピー";
-            defaultMenuItem.Command = ApplicationCommands.Copy;
-            this.defaultItems.Add(defaultMenuItem);
+            var copyMenuItem = new SpellCheckMenuItem();
+            copyMenuItem.Header = "コピー";
+            copyMenuItem.Command = ApplicationCommands.Copy;
+            this.defaultItems.Add(copyMenuItem);
 
-            var defaultMenuItem2 = new SpellCheckMenuItem();
-            defaultMenuItem2.Header = "貼り付け";
-            defaultMenuItem2.Command = ApplicationCommands.Paste;
-            this.defaultItems.Add(defaultMenuItem2); ;
+            var pasteMenuItem = new SpellCheckMenuItem();
+            pasteMenuItem.Header = "貼り付け";
+            pasteMenuItem.Command = ApplicationCommands.Paste;
+            this.defaultItems.Add(pasteMenuItem);
         }
 
         /// <summary>
@@ -130,8 +130,7 @@ namespace Jalsara.Infrastructure.UI
 
             // The sender is the clicked suggestion item, and its Header holds the replacement
             // text.
-            SpellCheckMenuItem menuItem = (sender as SpellCheckMenuItem);
-            this.SuggestionClickAction(menuItem);
+            this.SuggestionClickAction(sender as SpellCheckMenuItem);
         }
 
         /// <summary>
@@ -178,9 +177,9 @@ namespace Jalsara.Infrastructure.UI
             }
 
             // デフォルトメニューを追加する
-            foreach (var defaulrItem in this.defaultItems)
+            foreach (var defaultItem in this.defaultItems)
             {
-                this.Items.Add(defaulrItem);
+                this.Items.Add(defaultItem);
             }
 
             return this;

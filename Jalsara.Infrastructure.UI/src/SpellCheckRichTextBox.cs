@@ -219,9 +219,7 @@ namespace Jalsara.Infrastructure.UI
 
         public string GetText()
         {
-            TextRange tr = new TextRange(this.Document.ContentStart, Document.ContentEnd);
-
-            return tr.Text;
+            return new TextRange(this.Document.ContentStart, Document.ContentEnd).Text;
         }
 
         public void Clear()

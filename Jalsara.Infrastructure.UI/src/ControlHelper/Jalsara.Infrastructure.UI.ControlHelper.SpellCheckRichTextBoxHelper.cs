@@ -130,7 +130,7 @@ namespace Jalsara.Infrastructure.UI.ControlHelper
         {
             // Splits the text into words before any positions exist; each word is then located in
             // the document in turn.
-            List<string> letterOrDigitWordList = GetLetterOfDigitWordList();
+            List<string> letterOrDigitWordList = GetLetterOrDigitWordList();
 
             // 半角の切り出し語リストに対して位置情報を割り出す（全角のスペルチェックを行わないため、文字列空間数の誤差は出ない）
             var wordList = GetWordList(this.Control.Document.ContentStart, letterOrDigitWordList);
@@ -236,7 +236,7 @@ namespace Jalsara.Infrastructure.UI.ControlHelper
         /// 有効文字のみからなる切り出し語のリストの取得
         /// </summary>
         /// <returns></returns>
-        private List<string> GetLetterOfDigitWordList()
+        private List<string> GetLetterOrDigitWordList()
         {
             // A word is a run of half-width letters or digits; a full-width character, a space,
             // comma or period ends the current run.
