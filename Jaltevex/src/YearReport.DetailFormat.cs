@@ -53,14 +53,14 @@ namespace Jaltevex
                 this.lblName.Text = first["user_nm"].ToString();
 
                 //基準値をとってくる用
-                var typeMaster = DBAccessor.GetUserMasterSexCd(first["user_id"].ToString());
+                var sexCd = DBAccessor.GetUserMasterSexCd(first["user_id"].ToString());
                 // A sex code of "0" means no reference values, so both Base legend entries are
                 // hidden.
-                if (!"0".Equals(typeMaster))
+                if (!"0".Equals(sexCd))
                 {
                     //Hgb基準値チェック
-                    var type = DBAccessor.GetSexMasterHgb(typeMaster);
-                    if (!string.IsNullOrEmpty(type))
+                    var baseValue = DBAccessor.GetSexMasterHgb(sexCd);
+                    if (!string.IsNullOrEmpty(baseValue))
                     {
                         this.chtHgb.Series["Base"].DisplayInLegend = true;
                     }
@@ -70,8 +70,8 @@ namespace Jaltevex
                     }
 
                     //VoI基準値チェック
-                    type = DBAccessor.GetSexMasterVoi(typeMaster);
-                    if (!string.IsNullOrEmpty(type))
+                    baseValue = DBAccessor.GetSexMasterVoi(sexCd);
+                    if (!string.IsNullOrEmpty(baseValue))
                     {
                         this.chtVoi.Series["Base"].DisplayInLegend = true;
                     }
@@ -106,18 +106,18 @@ namespace Jaltevex
                 var hgbBase = 0.0;
                 var voiBase = 0.0;
 
-                if (!"0".Equals(typeMaster))
+                if (!"0".Equals(sexCd))
                 {
-                    var type = DBAccessor.GetSexMasterHgb(typeMaster);
-                    if (!string.IsNullOrEmpty(type))
+                    var baseValue = DBAccessor.GetSexMasterHgb(sexCd);
+                    if (!string.IsNullOrEmpty(baseValue))
                     {
-                        hgbBase = double.Parse(type);
+                        hgbBase = double.Parse(baseValue);
                     }
 
-                    type = DBAccessor.GetSexMasterVoi(typeMaster);
-                    if (!string.IsNullOrEmpty(type))
+                    baseValue = DBAccessor.GetSexMasterVoi(sexCd);
+                    if (!string.IsNullOrEmpty(baseValue))
                     {
-                        voiBase = double.Parse(type);
+                        voiBase = double.Parse(baseValue);
                     }
                 }
 
@@ -167,10 +167,10 @@ namespace Jaltevex
                         if (!(view.Count < 1))
                         {
                             var flg = false;
-                            var number = view[0];
+                            var weekRow = view[0];
                             var tmpValue = 0.0;
 
-                            if (double.TryParse(number["hgb"].ToString(), out tmpValue))
+                            if (double.TryParse(weekRow["hgb"].ToString(), out tmpValue))
                             {
                                 // Display precision is Hgb to 1 decimal, Voi to a whole number and
                                 // width to 2 decimals, with halves rounded away from zero.
@@ -178,13 +178,13 @@ namespace Jaltevex
                                 flg = true;
                             }
 
-                            if (double.TryParse(number["voi"].ToString(), out tmpValue))
+                            if (double.TryParse(weekRow["voi"].ToString(), out tmpValue))
                             {
                                 row["VoiValue"] = Math.Round(tmpValue, 0, MidpointRounding.AwayFromZero);
                                 flg = true;
                             }
 
-                            if (double.TryParse(number["width"].ToString(), out tmpValue))
+                            if (double.TryParse(weekRow["width"].ToString(), out tmpValue))
                             {
                                 row["WidValue"] = Math.Round(tmpValue, 2, MidpointRounding.AwayFromZero);
                                 flg = true;
@@ -227,11 +227,11 @@ namespace Jaltevex
                     var row = source.Rows[index];
                     var tmpValue = 0.0;
 
-                    var str = (Detail.Controls[string.Format("lblFieldA{0:00}", index + 1)] as Label);
-                    str.Text = row["Month"].ToString();
+                    var label = (Detail.Controls[string.Format("lblFieldA{0:00}", index + 1)] as Label);
+                    label.Text = row["Month"].ToString();
 
-                    str = (Detail.Controls[string.Format("lblFieldB{0:00}", index + 1)] as Label);
-                    str.Text = row["Week"].ToString();
+                    label = (Detail.Controls[string.Format("lblFieldB{0:00}", index + 1)] as Label);
+                    label.Text = row["Week"].ToString();
 
                     if (double.TryParse(row["HgbValue"].ToString(), out tmpValue))
                     {
