@@ -22,7 +22,7 @@ namespace Jalsara.Infrastructure.UI {
 		/// The same list instance becomes the items of every row's combo box, so all rows choose
 		/// from identical entries.
 		/// </summary>
-		public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(System.Collections.IList), typeof(JalsaraDataGridComboBoxColumn), new FrameworkPropertyMetadata(null, new PropertyChangedCallback(OnItemsSourceChanged)));
+		public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register("ItemsSource", typeof(System.Collections.IList), typeof(JalsaraDataGridComboBoxColumn), new FrameworkPropertyMetadata(null));
 
 		public static readonly DependencyProperty BindingPathProperty = DependencyProperty.Register("BindingPath", typeof(string), typeof(JalsaraDataGridComboBoxColumn), new FrameworkPropertyMetadata(null, new PropertyChangedCallback(OnBindingPathChanged)));
 
@@ -148,8 +148,9 @@ namespace Jalsara.Infrastructure.UI {
 
 		/// <summary>
 		/// The factory is built here, before any cell exists. The callbacks below write into it, so
-		/// those properties, apart from ItemsSource, must be set before the grid first creates cells from this template. A
+		/// those properties must be set before the grid first creates cells from this template. A
 		/// WPF factory is sealed once the template is in use, and later writes to it throw.
+		/// ItemsSource is bound instead, so it may be set at any time.
 		/// </summary>
 		public JalsaraDataGridComboBoxColumn() {
 			DataTemplate template = new DataTemplate();
@@ -184,16 +185,6 @@ namespace Jalsara.Infrastructure.UI {
 
 			if(col != null) {
 				col.fefComboBox.SetValue(Selector.SelectedValuePathProperty, (string)e.NewValue);
-			}
-		}
-
-		private static void OnItemsSourceChanged(DependencyObject obj, DependencyPropertyChangedEventArgs e) {
-			JalsaraDataGridComboBoxColumn col = obj as JalsaraDataGridComboBoxColumn;
-
-			if(col != null) {
-				if(!col.fefComboBox.IsSealed) {
-					col.fefComboBox.SetBinding(ItemsControl.ItemsSourceProperty, new System.Windows.Data.Binding("ItemsSource") { Source = col });
-				}
 			}
 		}
 
