@@ -161,7 +161,6 @@ namespace Jaltevex
                 grdGroupList.ItemsSource = TblGroupMst.DefaultView;
                 grdGroupList.UpdateLayout();
                 grdGroupList.ScrollIntoView(grdGroupList.Items[grdGroupList.Items.Count - 1]);
-                EnabledColumnChanged = true;
             }
             catch (Exception pExp)
             {

@@ -137,8 +137,6 @@ namespace Jaltevex
                 grdUserList.ItemsSource = this.TblUserMst.DefaultView;
                 grdUserList.UpdateLayout();
                 grdUserList.ScrollIntoView(grdUserList.Items[grdUserList.Items.Count - 1]);
-
-                EnabledColumnChanged = true;
             }
             catch (Exception ex)
             {
