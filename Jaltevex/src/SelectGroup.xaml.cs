@@ -278,8 +278,8 @@ namespace Jaltevex
             // グループを表示する
             //----------------------------------- 
             int pi_GroupsPerPage = int.Parse(DBAccessor.GetSystemInfoMasterViewGroupMax());
-            // pi_GroupsPerPage must not exceed the btnGroupNN
-            // buttons in the XAML (00 to 02), because FindName returns null for a missing name.
+            // pi_GroupsPerPage must not exceed the btnGroupNN buttons in the XAML (00 to 02), because
+            // FindName returns null for a missing name.
             for (int _i = 0; _i < pi_GroupsPerPage; _i++)
             {
                 Button btnGroup = this.FindName(string.Format("btnGroup{0:00}", _i)) as Button;
