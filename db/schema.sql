@@ -278,7 +278,7 @@ language sql as $$
     from (
         select r.user_id, u.user_nm, r.hgb, r.voi, r.width,
                substr(r.measurement_time, 1, 6)
-               || ((extract(dow from date_trunc('month', d.day))::integer - 1 + extract(day from d.day)::integer - 1) / 7 + 1)
+               || ((extract(isodow from date_trunc('month', d.day))::integer - 1 + extract(day from d.day)::integer - 1) / 7 + 1)
                || 'W' as week
         from t_result r
         cross join lateral (select to_date(substr(r.measurement_time, 1, 8), 'YYYYMMDD') as day) d

@@ -327,12 +327,13 @@ namespace Jaltevex
             DateTime firstDate = DateTime.ParseExact(firstReport, "yyyyMMdd", null);
 
             //指定年月の先頭日の曜日を求める
-            basedow = int.Parse(firstDate.DayOfWeek.ToString("d")) - 1;
+            basedow = (int.Parse(firstDate.DayOfWeek.ToString("d")) + 6) % 7;
 
             //指定年月の日にちから、１週間ずつの集計値を調整
             settimefirst = pDate.Day - 1;
             // For a month starting on Wednesday, basedow is 2. Day 5 gives (2 + 4) / 7 + 1 = 1,
-            // and day 6, a Monday, gives (2 + 5) / 7 + 1 = 2.
+            // and day 6, a Monday, gives (2 + 5) / 7 + 1 = 2. A Sunday start gives 6, so the
+            // Monday after it begins week 2.
             week = ((basedow + settimefirst) / 7) + 1;
             return string.Format("{0}{1:00}{2}W", pDate.Year, pDate.Month, week);
         }

@@ -380,15 +380,15 @@ namespace Jaltevex.Tests
         public void WeekKeyCountsWeeksFromMondayAsYearReportDoes()
         {
             var user = NewUser();
-            // September 2024 starts on a Sunday, which still belongs to week 1 with the Monday after;
-            // March 2025 starts on a Saturday, so the 31st falls in week 6.
+            // September 2024 starts on a Sunday, which is week 1 alone, so the Monday after begins
+            // week 2; March 2025 starts on a Saturday, so the 31st falls in week 6.
             foreach (var day in new[] { "20240901", "20240902", "20240908", "20240909", "20250331" })
             {
                 Register(user, day + "120000", 12.0);
             }
 
             var weekly = DBAccessor.GetResultWeekly(user, From, To, 0);
-            Assert.Equal(new[] { "2025036W", "2024092W", "2024091W" }, Times(weekly));
+            Assert.Equal(new[] { "2025036W", "2024093W", "2024092W", "2024091W" }, Times(weekly));
         }
 
         [Fact]

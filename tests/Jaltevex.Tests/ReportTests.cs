@@ -142,9 +142,22 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
+        public void YearReportStartsWeekTwoOnTheMondayAfterASundayFirst()
+        {
+            // September 2024 starts on a Sunday: 1W is the 1st alone, 6W is Monday the 30th.
+            var results = new[] { new M(new DateTime(2024, 9, 1), 1, "", 12.0, 50, 1.1), new M(new DateTime(2024, 9, 2), 2, "", 14.0, 70, 1.3), new M(new DateTime(2024, 9, 30), 6, "", 13.0, 60, 1.2) };
+            string id = NewUser("年S " + Guid.NewGuid().ToString("N").Substring(0, 8), results);
+
+            var page = Print(new YearReport { PrintFr = new DateTime(2024, 9, 1), PrintTo = new DateTime(2024, 9, 30) }, id)[0];
+
+            Assert.Equal(new[] { "1W", "2W", "3W", "4W", "5W", "6W", "" }, Enumerable.Range(1, 7).Select(i => page[$"lblFieldB{i:00}"]));
+            Assert.Equal(new[] { "12.0", "14.0", "", "", "", "13.0" }, Enumerable.Range(1, 6).Select(i => page[$"lblHgb{i:00}"]));
+        }
+
+        [Fact]
         public void SecondUsersPageCarriesNoneOfTheFirstUsersValues()
         {
-            // A year as PrintReport sets it can have 63 weekly rows, as this one; the first user fills them all.
+            // A year as PrintReport sets it can have 64 weekly rows, as this one; the first user fills them all.
             DateTime to = new DateTime(2023, 9, 15), fr = to.AddYears(-1).AddDays(1);
             var first = Enumerable.Range(0, 52).Select(w => new M(fr.AddDays(7 * w + 2), 0, "", 15 + w / 100.0 * 2, 150 + w, 3 + w / 100.0)).ToArray();
             var second = new[] { new M(fr.AddDays(3), 0, "", 9.5, 40, 1.11), new M(fr.AddDays(12), 0, "", 9.7, 42, 1.13) };
@@ -153,8 +166,8 @@ namespace Jaltevex.Tests
 
             var pages = Print(new YearReport { PrintFr = fr, PrintTo = to }, idFirst, idSecond);
 
-            Assert.NotEqual("", pages[0]["lblHgb61"]);
             Assert.NotEqual("", pages[0]["lblHgb62"]);
+            Assert.NotEqual("", pages[0]["lblHgb63"]);
             Assert.Equal(nameSecond, pages[1]["lblName"]);
             var values = pages[1].Where(kv => Regex.IsMatch(kv.Key, @"^lbl(Hgb|Voi|Wid)\d\d$")).Select(kv => kv.Value).Where(v => v != "")
                 .Concat(new[] { "chtHgb.Value", "chtHgb.Average", "chtVoi.Value", "chtVoi.Average" }
