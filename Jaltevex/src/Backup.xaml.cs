@@ -251,19 +251,11 @@ namespace Jaltevex
                     DataTable t_search_condition = this.ParseDataFile(tempPath + BACKUP_FILE_T_SEARCH_CONDITION);
 
                     // ※データベースリストア処理
-                    bool retData = DBAccessor.Restore(m_groupDT, m_sexDT, m_sysinfDT, m_userDT, t_result, t_search_condition, userId);
+                    // Images are restored before DBAccessor.Restore commits the tables, so a failed
+                    // image restore leaves the tables as they were. On failure the method returns
+                    // early, and the temp folder is kept until the next backup or restore clears it.
+                    bool retData = DBAccessor.Restore(m_groupDT, m_sexDT, m_sysinfDT, m_userDT, t_result, t_search_condition, userId, () => this.RestoreResultImage(tempPath + BACKUP_FILE_T_RESULT_IMAGE));
                     if(!retData)
-                    {
-                        // ※レストア通知
-                        Messages.Information("データのレストアに失敗しました。", MessageBoxButton.OK);
-                        return;
-                    }
-
-                    // Images are restored only after DBAccessor.Restore returns true. If either
-                    // step fails, the method returns early, and the temp folder is kept until the
-                    // next backup or restore clears it.
-                    bool retImg = this.RestoreResultImage(tempPath + BACKUP_FILE_T_RESULT_IMAGE);
-                    if (!retImg)
                     {
                         // ※レストア通知
                         Messages.Information("データのレストアに失敗しました。", MessageBoxButton.OK);
@@ -396,8 +388,8 @@ namespace Jaltevex
             info.FileName = exePath;
             // Only t_result_image is named with -t here, so the three sequences written by
             // BackupResultImage are not restored by this call; -c drops the table before it is
-            // recreated.
-            info.Arguments = "-F c -c -d " + QuoteArgument(Settings.DBName) + " -h " + QuoteArgument(Settings.ServerName) + " -p " + QuoteArgument(Settings.PortNo) + " -U " + QuoteArgument(Settings.DBUser) + " -t t_result_image \"" + fileName + "\"";
+            // recreated, and -1 runs it all in one transaction, so a failure keeps the old table.
+            info.Arguments = "-F c -1 -c -d " + QuoteArgument(Settings.DBName) + " -h " + QuoteArgument(Settings.ServerName) + " -p " + QuoteArgument(Settings.PortNo) + " -U " + QuoteArgument(Settings.DBUser) + " -t t_result_image \"" + fileName + "\"";
             info.EnvironmentVariables["PGPASSWORD"] = Settings.DBPass;
             info.CreateNoWindow = true;
             info.UseShellExecute = false;

@@ -1625,11 +1625,12 @@ namespace Jaltevex
         /// <param name="resultTable">結果テーブルのテーブル情報</param>
         /// <param name="searchConditionTable">検索条件テーブルのテーブル情報</param>
         /// <param name="user">ユーザー名</param>
+        /// <param name="restoreImages">画像データの復元処理（成功した場合true）</param>
         /// <returns>成功した場合true</returns>
-        public static bool Restore(DataTable groupMaster, DataTable sexMaster, DataTable systemInfoMaster, DataTable userMaster, DataTable resultTable, DataTable searchConditionTable, string user)
+        public static bool Restore(DataTable groupMaster, DataTable sexMaster, DataTable systemInfoMaster, DataTable userMaster, DataTable resultTable, DataTable searchConditionTable, string user, Func<bool> restoreImages = null)
         {
-            // All six tables are restored in one transaction, so either the whole backup is
-            // applied or nothing changes.
+            // All six tables are restored in one transaction, and the images are restored before
+            // it commits, so either the whole backup is applied or no table changes.
             using (NpgsqlConnection connection = new NpgsqlConnection(GetConnectString()))
             {
                 connection.Open();
@@ -1655,6 +1656,13 @@ namespace Jaltevex
 
                         // 検索条件のテーブルの更新
                         RestoreSearchConditionTable(connection, searchConditionTable, user);
+
+                        // 画像データの復元（失敗したらテーブルも元に戻す）
+                        if (restoreImages != null && !restoreImages())
+                        {
+                            transaction.Rollback();
+                            return false;
+                        }
 
                         // Commit happens only after every table has been truncated and refilled.
                         transaction.Commit();

@@ -337,6 +337,26 @@ namespace Jaltevex.Tests
         }
 
         [Fact]
+        public void RestoreCommitsTheTablesOnlyWhenTheImagesAreRestored()
+        {
+            var user = NewUser();
+            Register(user, "20240801100000", 12.0, new byte[] { 1 });
+            var backup = BackupAll();
+            string dump = Path.GetTempFileName();
+            PgTool("pg_dump", "-F c -f \"" + dump + "\" -t t_result_image " + Settings.DBName);
+            Register(user, "20240802100000", 13.0);
+
+            Assert.False(DBAccessor.Restore(backup[0], backup[1], backup[2], backup[3], backup[4], backup[5], Op, () => false));
+            Assert.Equal(2, DBAccessor.GetResult(user, From, To, 0).Rows.Count);
+
+            // The backup page's pg_restore runs while the tables wait for their commit.
+            Assert.True(DBAccessor.Restore(backup[0], backup[1], backup[2], backup[3], backup[4], backup[5], Op,
+                () => { PgTool("pg_restore", "-F c -1 -c -d " + Settings.DBName + " -t t_result_image \"" + dump + "\""); return true; }));
+            File.Delete(dump);
+            Assert.Equal(new[] { "20240801100000" }, Times(DBAccessor.GetResult(user, From, To, 0)));
+        }
+
+        [Fact]
         public void ResultsAreSavedAfterTheImageTableIsRestored()
         {
             var user = NewUser();
