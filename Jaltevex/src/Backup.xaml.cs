@@ -37,6 +37,8 @@ namespace Jaltevex
         private const string BACKUP_VERSION_100 = "1.00";
 
         private const string REPLACE_VALUE_COMMA = "%%%COMMA%%%";
+        private const string REPLACE_VALUE_CR = "%%%CR%%%";
+        private const string REPLACE_VALUE_LF = "%%%LF%%%";
         #endregion
 
         private NavigatorWindow Navigator { get; set; }
@@ -598,10 +600,10 @@ namespace Jaltevex
         // ============================================================
         private string EncodeValue(string value)
         {
-            // A comma inside a value becomes the tag so the row can be split on commas; a value
-            // that already holds the tag text comes back as a comma when read, and line breaks
-            // inside a value are not encoded.
-            return value.Replace(",", Backup.REPLACE_VALUE_COMMA);
+            // A comma or line break inside a value becomes its tag so the row stays one line that
+            // can be split on commas; a value that already holds a tag text comes back as that
+            // character when read.
+            return value.Replace(",", Backup.REPLACE_VALUE_COMMA).Replace("\r", Backup.REPLACE_VALUE_CR).Replace("\n", Backup.REPLACE_VALUE_LF);
         }
 
         // ============================================================
@@ -614,7 +616,7 @@ namespace Jaltevex
         {
             // This must be the exact inverse of EncodeValue. It is applied to each field after the
             // split, so the tag never creates extra columns.
-            return value.Replace(Backup.REPLACE_VALUE_COMMA, ",");
+            return value.Replace(Backup.REPLACE_VALUE_COMMA, ",").Replace(Backup.REPLACE_VALUE_CR, "\r").Replace(Backup.REPLACE_VALUE_LF, "\n");
         }
 
         // ============================================================
