@@ -49,6 +49,7 @@ namespace Jalsara.Infrastructure.UI
             // Every change rebuilds the regex. The default "" matches any text, so validation is
             // only active once a non-empty pattern is set.
             textBox.regex = new Regex(textBox.JalsaraRegex);
+            textBox.textRegex = textBox.JalsaraRegex;
 
         }
 
@@ -64,8 +65,8 @@ namespace Jalsara.Infrastructure.UI
 
                 SetValue(JalsaraRegexStringProperty, value);
 
-                // textRegex is only updated through this setter, not when the value comes from a
-                // binding or a style; OnTextChanged uses it for pasted text.
+                // The change callback sets textRegex too when the value comes from XAML, a binding
+                // or a style; OnTextChanged uses it for pasted text.
                 textRegex = value;
 
             }
