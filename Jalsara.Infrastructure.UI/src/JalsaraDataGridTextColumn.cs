@@ -310,6 +310,8 @@ namespace Jalsara.Infrastructure.UI {
                 // PropertyChanged makes any write back to the row field happen at once rather than
                 // on focus loss.
                 readOnlyBind.UpdateSourceTrigger = System.Windows.Data.UpdateSourceTrigger.PropertyChanged;
+                // Based on the current style, so the alignment and the Click handler stay.
+                elementStyle.BasedOn = column.ElementStyle;
                 elementStyle.Setters.Add(new Setter(TextBlock.IsEnabledProperty, readOnlyBind));
                 column.ElementStyle = elementStyle;
             }
